@@ -139,7 +139,7 @@ namespace GrooveContactServices
 	/// <summary>
 	/// DGrooveContactStoreListener_EventProvider
 	/// </summary>
-	internal sealed class DGrooveContactStoreListener_EventProvider : DGrooveContactStoreListener_Event, IDisposable
+	internal sealed partial class DGrooveContactStoreListener_EventProvider : DGrooveContactStoreListener_Event, IDisposable
 	{
 		/// <summary>
 		/// Kept for Init, which runs again after the last handler has been removed.

@@ -12,7 +12,7 @@ namespace GrooveUIFramework {
     [ComSourceInterfaces("GrooveUIFramework.DGrooveWindowManagerListener\0GrooveUIFramework.IGrooveWindowManagerListener\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class GrooveWindowManagerClass : GrooveUIFramework.GrooveWindowManager, GrooveUIFramework.IGrooveWindowManager, GrooveUIFramework.DGrooveWindowManagerListener_Event, GrooveUIFramework.IGrooveWindowManagerListener_Event {
+    public partial class GrooveWindowManagerClass : GrooveUIFramework.GrooveWindowManager, GrooveUIFramework.IGrooveWindowManager, GrooveUIFramework.DGrooveWindowManagerListener_Event {
         /// <summary>
         /// DispId values must match the type library exactly, since late-bound callers dispatch by
         /// id rather than by name.

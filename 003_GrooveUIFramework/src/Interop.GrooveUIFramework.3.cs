@@ -272,7 +272,7 @@ namespace GrooveUIFramework
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("GrooveUIFramework.DGrooveBalloonHelpSink\0GrooveUIFramework.IGrooveBalloonHelpSink\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class GrooveUIManagerClass : GrooveUIManager, IGrooveUIManager, DGrooveBalloonHelpSink_Event, IGrooveBalloonHelpSink_Event
+    public partial class GrooveUIManagerClass : GrooveUIManager, IGrooveUIManager, DGrooveBalloonHelpSink_Event
     {
         /// <summary>
         /// The returned int is a cookie that identifies this balloon to HideBalloonHelp and
@@ -327,7 +327,7 @@ namespace GrooveUIFramework
     [Guid("59760F54-974C-11D5-9067-0050DACD1F80")]
     [ComSourceInterfaces("GrooveUIFramework.DGrooveWindowListener\0GrooveUIFramework.DGrooveWindowListener2\0GrooveUIFramework.IGrooveWindowListener\0GrooveUIFramework.IGrooveWindowListener2\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class GrooveWindowClass : GrooveWindow, IGrooveWindow, DGrooveWindowListener_Event, IGrooveWindowProperties, DGrooveWindowListener2_Event, IGrooveWindowListener_Event, IGrooveWindowListener2_Event
+    public partial class GrooveWindowClass : GrooveWindow, IGrooveWindow, DGrooveWindowListener_Event, IGrooveWindowProperties, DGrooveWindowListener2_Event
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743808)]

@@ -42,7 +42,7 @@ namespace GrooveUIFramework
 	/// Adapts COM connection-point notifications to managed add/remove calls. Every add advises a
 	/// separate sink, so N subscriptions mean N registrations with the source.
 	/// </summary>
-	internal sealed class DGrooveBalloonHelpSink_EventProvider : DGrooveBalloonHelpSink_Event, IDisposable
+	internal sealed partial class DGrooveBalloonHelpSink_EventProvider : DGrooveBalloonHelpSink_Event, IDisposable
 	{
 		#region Member Variables
 		System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -222,7 +222,7 @@ namespace GrooveUIFramework
 	/// in each remove counts subscriptions of every kind, so the connection point is released only
 	/// when no window subscriptions of any kind are left.
 	/// </summary>
-	internal sealed class DGrooveWindowListener_EventProvider : DGrooveWindowListener_Event, IDisposable
+	internal sealed partial class DGrooveWindowListener_EventProvider : DGrooveWindowListener_Event, IDisposable
 	{
 		#region Member Variables
 		System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -489,7 +489,7 @@ namespace GrooveUIFramework
 	/// Same subscription rules as the other providers: one sink and one cookie per add, lazy Init,
 	/// and release when the last sink is removed.
 	/// </summary>
-	internal sealed class DGrooveURLNavigationListener_EventProvider : DGrooveURLNavigationListener_Event, IDisposable
+	internal sealed partial class DGrooveURLNavigationListener_EventProvider : DGrooveURLNavigationListener_Event, IDisposable
 	{
 		#region Member Variables
 		System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
@@ -582,7 +582,7 @@ namespace GrooveUIFramework
 	/// connection point and one helper list, so the release in any remove happens only when the
 	/// list, counting all six kinds, becomes empty.
 	/// </summary>
-	internal sealed class IGrooveWindowListener2_EventProvider : IGrooveWindowListener2_Event, IDisposable
+	internal sealed partial class IGrooveWindowListener2_EventProvider : IGrooveWindowListener2_Event, IDisposable
 	{
 		#region Member Variables
 		System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
