@@ -17,6 +17,11 @@ namespace GrooveComponents
     }
 
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IGroovePropertyProvider
+    {
+    }
+
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGrooveComponent
     {
         void Initialize([In, MarshalAs(UnmanagedType.Interface)] IGroovePropertyList i_pIPropertyList);

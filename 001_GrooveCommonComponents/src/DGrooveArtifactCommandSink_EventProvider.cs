@@ -22,7 +22,7 @@ namespace GrooveCommonComponents
     /// the container's connection point. The point is found lazily on first add and released when
     /// the last sink is removed.
     /// </summary>
-    internal sealed class DGrooveArtifactCommandSink_EventProvider : DGrooveArtifactCommandSink_Event, System.IDisposable
+    internal sealed partial class DGrooveArtifactCommandSink_EventProvider : DGrooveArtifactCommandSink_Event, System.IDisposable
     {
         
         // this provides event based COM connection points support via

@@ -5,7 +5,7 @@ namespace GrooveCommonComponents
     using System.Runtime.InteropServices;
 
     [ComImport, Guid("A7923A52-C82A-11D2-A5EC-00105A0D058F"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("GrooveCommonComponents.DGrooveArtifactCommandSink\0GrooveCommonComponents.IGrooveArtifactCommandSink\0\0")]
-    public partial class GrooveArtifactEngineClass : GrooveArtifactEngine, IGrooveArtifactEngine, DGrooveArtifactCommandSink_Event, GrooveComponents.IGrooveComponent, IGrooveArtifactCommandSink_Event
+    public partial class GrooveArtifactEngineClass : GrooveArtifactEngine, IGrooveArtifactEngine, DGrooveArtifactCommandSink_Event, GrooveComponents.IGrooveComponent
     {
         /// <summary>
         /// Takes the delta to receive the generated command and the element whose change it
@@ -32,12 +32,18 @@ namespace GrooveCommonComponents
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public extern virtual string OpenName();
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public extern virtual string get_BindableURL();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public extern virtual string get_CanonicalURL();
+        public extern virtual string BindableURL
+        {
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+        }
+        public extern virtual string CanonicalURL
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         /// <summary>
         /// Runs before UnconnectFromComponents, and Terminate comes last.
         /// </summary>

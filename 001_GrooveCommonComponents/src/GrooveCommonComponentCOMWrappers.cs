@@ -19,12 +19,11 @@ namespace GrooveCommonComponents {
         "GrooveCommonComponents.IGrooveContactStoreContactListEngineSink\0" +
         "GrooveCommonComponents.DGrooveContactStoreContactListUnreadMarkListener\0" +
         "GrooveCommonComponents.IGrooveContactStoreContactListUnreadMarkListener\0\0")]
-    public class GrooveContactStoreContactListEngineClass : 
+    public partial class GrooveContactStoreContactListEngineClass : 
         GrooveContactStoreContactListEngine, 
         IGrooveContactStoreContactListEngine, 
         IGrooveContactStoreContactListEngine2, 
         GrooveCommonComponents.DGrooveContactStoreContactListEngineSink_Event, 
-        GrooveCommonComponents.IGrooveContactStoreContactListEngineSink_Event, 
         GrooveCommonComponents.DGrooveContactStoreContactListUnreadMarkListener_Event, 
         GrooveCommonComponents.IGrooveContactStoreContactListUnreadMarkListener_Event {
         
@@ -254,10 +253,9 @@ namespace GrooveCommonComponents {
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("bb3e1b92-ec89-11d2-b6d7-0050046861e3")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class GrooveEditClass : GrooveCommonComponents.GrooveEdit, 
+    public partial class GrooveEditClass : GrooveCommonComponents.GrooveEdit, 
             IGrooveEdit, 
             DGrooveEditSink_Event, 
-            IGrooveEditSink_Event, 
             GrooveComponents.IGrooveComponent, 
             GrooveComponents.IGrooveUIComponent {
         
@@ -293,15 +291,21 @@ namespace GrooveCommonComponents {
         /// SpecialName marks these as property getters, so COM-aware languages see them as the
         /// BindableURL and CanonicalURL properties.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_BindableURL();
+        public virtual extern string BindableURL
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_CanonicalURL();
+        public virtual extern string CanonicalURL
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         
         /// <summary>
         /// PreUnconnectFromComponents comes before UnconnectFromComponents, and Terminate comes

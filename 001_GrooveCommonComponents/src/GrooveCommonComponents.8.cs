@@ -20,7 +20,7 @@ namespace GrooveCommonComponents
         "oveLayoutSink, Interop.GrooveUIFramework, Version=1.0.0.0, Culture=neutral, Pub" +
         "licKeyToken=null\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class GrooveHTMLTableLayoutClass : GrooveHTMLTableLayout, GrooveUIFramework.IGrooveLayout, DGrooveLayoutSink_Event, GrooveComponents.IGrooveComponent, IGrooveLayoutSink_Event
+    public partial class GrooveHTMLTableLayoutClass : GrooveHTMLTableLayout, GrooveUIFramework.IGrooveLayout, DGrooveLayoutSink_Event, GrooveComponents.IGrooveComponent
     {
         /// <summary>
         /// Method AddControlByName
@@ -305,7 +305,7 @@ namespace GrooveCommonComponents
     [ComSourceInterfaces("GrooveCommonComponents.DGrooveHeaderSink\0GrooveCommonComponents" +
         ".IGrooveHeaderSink\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class GrooveHeaderClass : GrooveHeader, IGrooveHeader, DGrooveHeaderSink_Event, GrooveComponents.IGrooveUIComponent, GrooveComponents.IGrooveComponent, IGrooveHeaderSink_Event
+    public partial class GrooveHeaderClass : GrooveHeader, IGrooveHeader, DGrooveHeaderSink_Event, GrooveComponents.IGrooveUIComponent, GrooveComponents.IGrooveComponent
     {
         /// <summary>
         /// Method SetIcons
@@ -487,7 +487,7 @@ namespace GrooveCommonComponents
     [ComSourceInterfaces("GrooveCommonComponents.DGrooveImageDropFileSink\0GrooveCommonCompon" +
         "ents.IGrooveImageDropFileSink\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
-    public class GrooveImageClass : GrooveImage, IGrooveImage, DGrooveImageDropFileSink_Event, GrooveComponents.IGrooveComponent, IGrooveImageDropFileSink_Event
+    public partial class GrooveImageClass : GrooveImage, IGrooveImage, DGrooveImageDropFileSink_Event, GrooveComponents.IGrooveComponent
     {
         /// <summary>
         /// Method DisplayFromStream

@@ -121,7 +121,7 @@ namespace GrooveCommonComponents
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("6258C337-4264-422A-A8E2-4BE1023DBE40")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
-	public class GrooveScriptHostComponentClass : GrooveScriptHostComponent, IGrooveScriptHostComponent, DGrooveScriptHostEvents_Event
+	public partial class GrooveScriptHostComponentClass : GrooveScriptHostComponent, IGrooveScriptHostComponent, DGrooveScriptHostEvents_Event
 	{
 		/// <summary>
 		/// The object crosses as IDispatch, so it must support late binding; i_QueryAllInterfaces

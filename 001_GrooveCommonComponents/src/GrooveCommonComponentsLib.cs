@@ -11,7 +11,7 @@ namespace GrooveCommonComponents
 	/// </summary>
 	[ComImport, Guid("C78CB34A-09AF-11d4-BDE4-0050DACD2017"), ComSourceInterfaces("GrooveCommonComponents.DGrooveViewContainerLayoutUpdateListener\0GrooveCommonComponents.IGrooveViewContainerLayoutUpdateListener\0\0")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
-	public class GrooveViewContainerClass : GrooveViewContainer, IGrooveViewContainer, DGrooveViewContainerLayoutUpdateListener_Event, GrooveComponents.IGrooveComponent, GrooveComponents.IGrooveUIComponent, GrooveComponents.IGroovePropertyProvider, IGrooveViewContainerLayoutUpdateListener_Event
+	public partial class GrooveViewContainerClass : GrooveViewContainer, IGrooveViewContainer, DGrooveViewContainerLayoutUpdateListener_Event, GrooveComponents.IGrooveComponent, GrooveComponents.IGrooveUIComponent, GrooveComponents.IGroovePropertyProvider, IGrooveViewContainerLayoutUpdateListener_Event
 	{
 		/// <summary>
 		/// The DispId values must match the type library, because late-bound callers dispatch by
@@ -53,10 +53,16 @@ namespace GrooveCommonComponents
 		/// SpecialName get_/set_ methods are property accessors written as plain methods, so they
 		/// stay callable under these exact names.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_BindableURL();
-		[MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_CanonicalURL();
+		public virtual extern string BindableURL
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
+		    get;
+		}
+		public virtual extern string CanonicalURL
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
+		    get;
+		}
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void PreUnconnectFromComponents();
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -93,7 +99,7 @@ namespace GrooveCommonComponents
 	/// event sources will not resolve.
 	/// </summary>
 	[ComImport, ComSourceInterfaces("GrooveUIFramework.DGrooveUICommandContainerListener, Interop.GrooveUIFramework, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null\0GrooveUIFramework.IGrooveUICommandContainerListener, Interop.GrooveUIFramework, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null\0GrooveUIFramework.DGrooveUICommandContainerListener2, Interop.GrooveUIFramework, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null\0GrooveUIFramework.IGrooveUICommandContainerListener2, Interop.GrooveUIFramework, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null\0\0"), Guid("D39C2081-F470-11d3-A18B-0050DABAF06C"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
-	public class GrooveToolBarClass : GrooveToolBar, IGrooveToolBar, DGrooveUICommandContainerListener_Event, GrooveUIFramework.IGrooveUICommandContainer, GrooveComponents.IGrooveComponent, GrooveComponents.IGrooveUIComponent, IGrooveUICommandContainerListener_Event, DGrooveUICommandContainerListener2_Event, IGrooveUICommandContainerListener2_Event
+	public partial class GrooveToolBarClass : GrooveToolBar, IGrooveToolBar, DGrooveUICommandContainerListener_Event, GrooveUIFramework.IGrooveUICommandContainer, GrooveComponents.IGrooveComponent, GrooveComponents.IGrooveUIComponent, DGrooveUICommandContainerListener2_Event
 	{
 		/// <summary>
 		/// i_Pos is the insertion index in the command list. Its range is checked on the native
@@ -159,22 +165,38 @@ namespace GrooveCommonComponents
 		/// <summary>
 		/// The parameter is named o_pValue but it is an input to the setter.
 		/// </summary>
-		[MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-		public virtual extern void set_CommandURL([In, MarshalAs(UnmanagedType.BStr)] string o_pValue);
-		[MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_CommandURL();
-		[MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-		public virtual extern void set_Enabled([In] bool o_pValue);
-		[MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-		public virtual extern bool get_Enabled();
-		[MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-		public virtual extern void set_Visible([In] bool o_pValue);
-		[MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-		public virtual extern bool get_Visible();
-		[MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-		public virtual extern void set_AcceptFocus([In] bool o_pAcceptFocus);
-		[MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-		public virtual extern bool get_AcceptFocus();
+		public virtual extern string CommandURL
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
+		    get;
+		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+		    [param: In, MarshalAs(UnmanagedType.BStr)]
+		    set;
+		}
+		public virtual extern bool Enabled
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+		    get;
+		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+		    [param: In]
+		    set;
+		}
+		public virtual extern bool Visible
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+		    get;
+		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+		    [param: In]
+		    set;
+		}
+		public virtual extern bool AcceptFocus
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+		    get;
+		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+		    [param: In]
+		    set;
+		}
 		
 		/// <summary>
 		/// These component lifecycle members repeat the view container's declarations. Each COM
@@ -191,10 +213,16 @@ namespace GrooveCommonComponents
 		public virtual extern void EndComponentConnections();
 		[MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string OpenName();
-		[MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_BindableURL();
-		[MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
-		public virtual extern string get_CanonicalURL();
+		public virtual extern string BindableURL
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
+		    get;
+		}
+		public virtual extern string CanonicalURL
+		{
+		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
+		    get;
+		}
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void PreUnconnectFromComponents();
 		[MethodImpl(MethodImplOptions.InternalCall)]

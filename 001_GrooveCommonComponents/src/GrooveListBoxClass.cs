@@ -15,7 +15,7 @@ namespace GrooveCommonComponents
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("E88A6D84-C48E-11D3-816B-0050DA5F0829")]
     [ComImport]
-    public class GrooveListBoxClass : GrooveListBox, IGrooveListBox, DGrooveListBoxSink_Event, IGrooveComponent, IGrooveUIComponent, IGrooveListBoxSink_Event
+    public partial class GrooveListBoxClass : GrooveListBox, IGrooveListBox, DGrooveListBoxSink_Event, IGrooveComponent, IGrooveUIComponent
     {
         /// <summary>
         /// List box members below keep their type library DispIds; reordering or renumbering them
@@ -134,12 +134,18 @@ namespace GrooveCommonComponents
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string OpenName();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_BindableURL();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_CanonicalURL();
+        public virtual extern string BindableURL
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
+        public virtual extern string CanonicalURL
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         /// <summary>
         /// Teardown runs through PreUnconnectFromComponents, UnconnectFromComponents and Terminate.
         /// </summary>

@@ -21,7 +21,7 @@ namespace GrooveCommonComponents
     [Guid("DB98DDAD-3F6D-4239-8D97-323BF4446A46")]
     [ComSourceInterfaces("GrooveUIFramework.DGrooveUICommandContainerListener, Interop.GrooveUIFramework, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null\0GrooveUIFramework.IGrooveUICommandContainerListener, Interop.GrooveUIFramework, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null\0GrooveUIFramework.DGrooveUICommandContainerListener2, Interop.GrooveUIFramework, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null\0GrooveUIFramework.IGrooveUICommandContainerListener2, Interop.GrooveUIFramework, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    public class GrooveMenuClass : GrooveMenu, IGrooveUICommandContainer, DGrooveUICommandContainerListener_Event, IGrooveUICommandContainer2, IGrooveComponent, IGrooveUIComponent, IGrooveUICommand, IGrooveUICommandContainerListener_Event, DGrooveUICommandContainerListener2_Event, IGrooveUICommandContainerListener2_Event
+    public partial class GrooveMenuClass : GrooveMenu, IGrooveUICommandContainer, DGrooveUICommandContainerListener_Event, IGrooveUICommandContainer2, IGrooveComponent, IGrooveUIComponent, IGrooveUICommand, DGrooveUICommandContainerListener2_Event
     {
         /// <summary>
         /// i_Pos is handed to the native side unchanged; its allowed range and how out-of-range
@@ -145,46 +145,59 @@ namespace GrooveCommonComponents
         /// The setter and getter below share one DispId as the get and put halves of CommandURL;
         /// giving them different ids would split the property for late-bound callers.
         /// </summary>
-        [DispId(1610743830)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_CommandURL([In] [MarshalAs(UnmanagedType.BStr)] string o_pValue);
-
-        [DispId(1610743830)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_CommandURL();
+        public virtual extern string CommandURL
+        {
+            [DispId(1610743830)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [DispId(1610743830)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
 
         /// <summary>
         /// DispId -514 is the standard dispatch id for Enabled; the getter below shares it, since a
         /// COM property's get and set use one id and differ only by invocation kind.
         /// </summary>
-        [DispId(-514)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Enabled([In] bool o_pValue);
-
-        [DispId(-514)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool get_Enabled();
+        public virtual extern bool Enabled
+        {
+            [DispId(-514)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(-514)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
 
         /// <summary>
         /// The setter and getter share this DispId because together they form one Visible property
         /// on the dispatch interface.
         /// </summary>
-        [DispId(134221824)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Visible([In] bool o_pValue);
+        public virtual extern bool Visible
+        {
+            [DispId(134221824)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(134221824)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
 
-        [DispId(134221824)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool get_Visible();
-
-        [DispId(1610743836)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_AcceptFocus([In] bool o_pAcceptFocus);
-
-        [DispId(1610743836)]
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool get_AcceptFocus();
+        public virtual extern bool AcceptFocus
+        {
+            [DispId(1610743836)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [DispId(1610743836)]
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
 
         /// <summary>
         /// Explicit implementation for the second container interface: it is reachable only through
@@ -334,12 +347,16 @@ namespace GrooveCommonComponents
         /// further down takes the per-command listener type, and the parameter type selects which
         /// one runs.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Listener([In] [MarshalAs(UnmanagedType.Interface)] IGrooveUICommandContainerListener2 o_ppIListener);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern IGrooveUICommandContainerListener2 get_Listener();
+        public virtual extern IGrooveUICommandContainerListener2 Listener
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
 
         /// <summary>
         /// Initialize, the connection calls and Terminate follow the component lifecycle; the call
@@ -369,13 +386,19 @@ namespace GrooveCommonComponents
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string OpenName();
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_BindableURL();
+        public virtual extern string BindableURL
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_CanonicalURL();
+        public virtual extern string CanonicalURL
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
 
         /// <summary>
         /// Runs before UnconnectFromComponents, so the component can prepare while its connections
@@ -428,37 +451,53 @@ namespace GrooveCommonComponents
             set;
         }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Default([In] bool o_pValue);
+        public virtual extern bool Default
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool get_Default();
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_RadioCheck([In] bool o_pValue);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool get_RadioCheck();
+        public virtual extern bool RadioCheck
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
 
         /// <summary>
         /// GrooveCheckState carries a ComAliasName so type-library tools keep the enum's name; at
         /// runtime it is marshaled as its underlying integer.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_CheckState([In] [ComAliasName("GrooveUIFramework.GrooveCheckState")] GrooveCheckState o_pValue);
+        public virtual extern GrooveCheckState CheckState
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: ComAliasName("GrooveUIFramework.GrooveCheckState")]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: ComAliasName("GrooveUIFramework.GrooveCheckState")]
+            set;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: ComAliasName("GrooveUIFramework.GrooveCheckState")]
-        public virtual extern GrooveCheckState get_CheckState();
+        public virtual extern int State
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_State();
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_ID([In] int o_pValue);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern int get_ID();
+        public virtual extern int ID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
 
         /// <summary>
         /// Explicit implementation of CommandURL for IGrooveUICommand, so the menu can be handled
@@ -476,26 +515,38 @@ namespace GrooveCommonComponents
             set;
         }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Label([In] [MarshalAs(UnmanagedType.BStr)] string o_pValue);
+        public virtual extern string Label
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Label();
+        public virtual extern string Mnemonic
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Mnemonic([In] [MarshalAs(UnmanagedType.BStr)] string o_pValue);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Mnemonic();
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Tooltip([In] [MarshalAs(UnmanagedType.BStr)] string o_pValue);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_Tooltip();
+        public virtual extern string Tooltip
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
 
         /// <summary>
         /// UserData is marshaled as a VARIANT, so any COM-compatible value can be stored; the
@@ -509,23 +560,37 @@ namespace GrooveCommonComponents
         public virtual extern object get_UserData();
 
         /// <summary>
-        /// Overload of set_Listener for the command interface; it differs from the container
-        /// listener setter only by parameter type.
+        /// Listener of the command interface; explicit, as the container's Listener above has
+        /// another type.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_Listener([In] [MarshalAs(UnmanagedType.Interface)] IGrooveUICommandListener o_ppIListener);
+        extern IGrooveUICommandListener IGrooveUICommand.Listener
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            [param: MarshalAs(UnmanagedType.Interface)]
+            set;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_DisplayLabel([In] bool o_pValue);
+        public virtual extern bool DisplayLabel
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
 
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool get_DisplayLabel();
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern void set_DisplayImage([In] bool o_pValue);
-
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        public virtual extern bool get_DisplayImage();
+        public virtual extern bool DisplayImage
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: In]
+            set;
+        }
 
         /// <summary>
         /// Explicit implementation of AcceptFocus for IGrooveUICommand, separate from the public

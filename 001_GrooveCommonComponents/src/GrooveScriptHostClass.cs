@@ -13,7 +13,7 @@ namespace GrooveCommonComponents {
     [ComSourceInterfaces("GrooveCommonComponents.DGrooveScriptHostEvents\0\0")]
     [ClassInterface(((short)(0)))]
     [ComImport()]
-    public class GrooveScriptHostClass : GrooveScriptHost, IGrooveScriptHost, DGrooveScriptHostEvents_Event, GrooveComponents.IGrooveComponent, GrooveComponents.IGrooveUIComponent {
+    public partial class GrooveScriptHostClass : GrooveScriptHost, IGrooveScriptHost, DGrooveScriptHostEvents_Event, GrooveComponents.IGrooveComponent, GrooveComponents.IGrooveUIComponent {
         
         /// <summary>
         /// The object is returned through IDispatch, so callers use late binding on it.
@@ -93,15 +93,21 @@ namespace GrooveCommonComponents {
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string OpenName();
         
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_BindableURL();
+        public virtual extern string BindableURL
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_CanonicalURL();
+        public virtual extern string CanonicalURL
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            [SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void PreUnconnectFromComponents();

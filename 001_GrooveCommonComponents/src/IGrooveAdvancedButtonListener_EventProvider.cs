@@ -12,7 +12,7 @@ namespace GrooveCommonComponents
     /// Event provider for the button listener. All four events share one connection point and one
     /// helper list, so the point stays open while any event of any kind still has a handler.
     /// </summary>
-    internal sealed class IGrooveAdvancedButtonListener_EventProvider : IGrooveAdvancedButtonListener_Event, System.IDisposable
+    internal sealed partial class IGrooveAdvancedButtonListener_EventProvider : IGrooveAdvancedButtonListener_Event, System.IDisposable
     {
         
         // this provides event based COM connection points support via

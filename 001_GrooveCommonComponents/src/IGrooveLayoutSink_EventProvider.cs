@@ -12,7 +12,7 @@ namespace GrooveCommonComponents
     /// Event provider for layout events. Close and change handlers share one connection point and
     /// one list, which are released only when the last sink of either kind is removed.
     /// </summary>
-    internal sealed class IGrooveLayoutSink_EventProvider : IGrooveLayoutSink_Event, System.IDisposable
+    internal sealed partial class IGrooveLayoutSink_EventProvider : IGrooveLayoutSink_Event, System.IDisposable
     {
         
         // this provides event based COM connection points support via

@@ -12,7 +12,7 @@ namespace GrooveCommonComponents
     /// Event provider for splitter drag end. It opens the connection point on first add and
     /// releases it when the last handler is removed.
     /// </summary>
-    internal sealed class IGrooveSplitterSink_EventProvider : IGrooveSplitterSink_Event, System.IDisposable
+    internal sealed partial class IGrooveSplitterSink_EventProvider : IGrooveSplitterSink_Event, System.IDisposable
     {
         
         // this provides event based COM connection points support via

@@ -11,7 +11,7 @@ namespace GrooveCommonComponents {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("GrooveCommonComponents.DGrooveTabControlSink\0GrooveCommonComponents.IGrooveTab" +
         "ControlSink\0\0")]
-    public class GrooveTabControlClass : GrooveTabControl, IGrooveTabControl, DGrooveTabControlSink_Event, GrooveComponents.IGrooveComponent, GrooveComponents.IGrooveUIComponent, IGrooveTabControlSink_Event {
+    public partial class GrooveTabControlClass : GrooveTabControl, IGrooveTabControl, DGrooveTabControlSink_Event, GrooveComponents.IGrooveComponent, GrooveComponents.IGrooveUIComponent {
         /// <summary>
         /// Dispatch IDs run in sequence from 0x60020000; changing or reordering them breaks
         /// late-bound callers that invoke by DispId.
@@ -130,18 +130,24 @@ namespace GrooveCommonComponents {
         /// SpecialNameAttribute marks this as a property getter, so the name get_BindableURL must
         /// stay in this exact form to bind the property.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern string get_BindableURL();
+        public virtual extern string BindableURL
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.SpecialNameAttribute()]
+            get;
+        }
         
         /// <summary>
         /// Same getter naming rule as get_BindableURL applies here.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern string get_CanonicalURL();
+        public virtual extern string CanonicalURL
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.SpecialNameAttribute()]
+            get;
+        }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void PreUnconnectFromComponents();

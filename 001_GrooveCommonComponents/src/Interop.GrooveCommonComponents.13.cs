@@ -34,7 +34,7 @@ namespace GrooveCommonComponents
   [DispId(1610743815)]
   [return: MarshalAs(UnmanagedType.BStr)]
   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-  string InsertItem([In][MarshalAs(UnmanagedType.BStr)] string i_Label, [In][MarshalAs(UnmanagedType.BStr)] [Optional][DefaultParameterValue("")] string i_ID, [In][MarshalAs(UnmanagedType.BStr)] [Optional][DefaultParameterValue("")] string i_IDParentItem, [In] [ComAliasName("GrooveCommonComponents.GrooveTreeViewInsertOrder")] GrooveTreeViewInsertOrder i_InsertOrder = GrooveTreeViewInsertOrder.GrooveTreeViewInsertOrder_Sort, [In] [Optional][DefaultParameterValue(-1)] int i_DeselectedImageIndex, [In] [Optional][DefaultParameterValue(-1)] int i_SelectedImageIndex, [In] [Optional][DefaultParameterValue(-1)] int i_StateImageIndex);
+  string InsertItem([In][MarshalAs(UnmanagedType.BStr)] string i_Label, [In][MarshalAs(UnmanagedType.BStr)] [Optional][DefaultParameterValue("")] string i_ID, [In][MarshalAs(UnmanagedType.BStr)] [Optional][DefaultParameterValue("")] string i_IDParentItem, [In] [ComAliasName("GrooveCommonComponents.GrooveTreeViewInsertOrder")] [Optional][DefaultParameterValue(GrooveTreeViewInsertOrder.GrooveTreeViewInsertOrder_Sort)] GrooveTreeViewInsertOrder i_InsertOrder, [In] [Optional][DefaultParameterValue(-1)] int i_DeselectedImageIndex, [In] [Optional][DefaultParameterValue(-1)] int i_SelectedImageIndex, [In] [Optional][DefaultParameterValue(-1)] int i_StateImageIndex);
   [DispId(1610743816)]
   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
   bool DoesItemExist([In][MarshalAs(UnmanagedType.BStr)] string i_ID);
@@ -50,14 +50,14 @@ namespace GrooveCommonComponents
   /// </summary>
   [DispId(1610743819)]
   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-  void ExpandItem([In][MarshalAs(UnmanagedType.BStr)] string i_ID, [In] [ComAliasName("GrooveCommonComponents.GrooveTreeViewExpandOrder")] GrooveTreeViewExpandOrder i_Code = GrooveTreeViewExpandOrder.GrooveTreeViewExpandOrder_Toggle, [In] [Optional][DefaultParameterValue(false)] bool i_ExpandChildren);
+  void ExpandItem([In][MarshalAs(UnmanagedType.BStr)] string i_ID, [In] [ComAliasName("GrooveCommonComponents.GrooveTreeViewExpandOrder")] [Optional][DefaultParameterValue(GrooveTreeViewExpandOrder.GrooveTreeViewExpandOrder_Toggle)] GrooveTreeViewExpandOrder i_Code, [In] [Optional][DefaultParameterValue(false)] bool i_ExpandChildren);
   /// <summary>
   /// Sorts only the direct children of i_ID unless i_Recurse is true. The default order is
   /// alphabetical.
   /// </summary>
   [DispId(1610743820)]
   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-  void SortItemChildren([In][MarshalAs(UnmanagedType.BStr)] string i_ID, [In] [ComAliasName("GrooveCommonComponents.GrooveTreeViewSortOrder")] GrooveTreeViewSortOrder i_SortOrder = GrooveTreeViewSortOrder.GrooveTreeViewSortOrder_Alphabetical, [In] [Optional][DefaultParameterValue(false)] bool i_Recurse);
+  void SortItemChildren([In][MarshalAs(UnmanagedType.BStr)] string i_ID, [In] [ComAliasName("GrooveCommonComponents.GrooveTreeViewSortOrder")] [Optional][DefaultParameterValue(GrooveTreeViewSortOrder.GrooveTreeViewSortOrder_Alphabetical)] GrooveTreeViewSortOrder i_SortOrder, [In] [Optional][DefaultParameterValue(false)] bool i_Recurse);
   [DispId(1610743821)]
   [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
   void DisplayItemLabelEdit([In][MarshalAs(UnmanagedType.BStr)] string i_ID);

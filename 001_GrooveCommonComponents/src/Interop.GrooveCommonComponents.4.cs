@@ -8,7 +8,7 @@ namespace GrooveCommonComponents{
 /// Event provider for the command container listener. Each subscribed delegate gets its own sink
 /// helper and its own Advise cookie on one shared connection point.
 /// </summary>
-internal sealed class DGrooveUICommandContainerListener_EventProvider : DGrooveUICommandContainerListener_Event,IDisposable
+internal sealed partial class DGrooveUICommandContainerListener_EventProvider : DGrooveUICommandContainerListener_Event,IDisposable
 {
   /// <summary>
   /// Set by the constructor and kept for the provider's lifetime. Init uses it to look up the
@@ -297,7 +297,7 @@ public sealed class DGrooveTabControlSink_SinkHelper : DGrooveTabControlSink
 /// Event provider for tab control notifications. It follows the same pattern as the command
 /// container provider: one shared connection point, and one helper and cookie per delegate.
 /// </summary>
-internal sealed class DGrooveTabControlSink_EventProvider : DGrooveTabControlSink_Event,IDisposable
+internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabControlSink_Event,IDisposable
 {
   private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
   private ArrayList m_aEventSinkHelpers;
@@ -635,7 +635,7 @@ public sealed class DGrooveTimerEvents_SinkHelper : DGrooveTimerEvents
 /// Event provider for timer notifications. It uses the same lazy connection point, one helper per
 /// delegate, and releases the point on the last remove.
 /// </summary>
-internal sealed class DGrooveTimerEvents_EventProvider : DGrooveTimerEvents_Event,IDisposable
+internal sealed partial class DGrooveTimerEvents_EventProvider : DGrooveTimerEvents_Event,IDisposable
 {
   private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
   private ArrayList m_aEventSinkHelpers;

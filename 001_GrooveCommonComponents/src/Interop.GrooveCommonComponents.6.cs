@@ -132,7 +132,7 @@ namespace GrooveCommonComponents
     /// subscribing the same handler twice produces two sinks, and each remove detaches only one of
     /// them.
     /// </summary>
-    internal sealed class DGrooveTreeCtrlSink_EventProvider : DGrooveTreeCtrlSink_Event, IDisposable
+    internal sealed partial class DGrooveTreeCtrlSink_EventProvider : DGrooveTreeCtrlSink_Event, IDisposable
     {
         // Methods
         private void Init()
@@ -721,7 +721,7 @@ namespace GrooveCommonComponents
     /// provider. It advises one sink per handler, initializes lazily, and releases the connection
     /// point with the last remove.
     /// </summary>
-    internal sealed class IGrooveContactStoreContactListUnreadMarkListener_EventProvider : IGrooveContactStoreContactListUnreadMarkListener_Event, IDisposable
+    internal sealed partial class IGrooveContactStoreContactListUnreadMarkListener_EventProvider : IGrooveContactStoreContactListUnreadMarkListener_Event, IDisposable
     {
         // Methods
         private void Init()
@@ -855,7 +855,7 @@ namespace GrooveCommonComponents
     /// The provider for layout-update notifications follows the same one-sink-per-handler pattern
     /// as the other providers in this file.
     /// </summary>
-    internal sealed class IGrooveViewContainerLayoutUpdateListener_EventProvider : IGrooveViewContainerLayoutUpdateListener_Event, IDisposable
+    internal sealed partial class IGrooveViewContainerLayoutUpdateListener_EventProvider : IGrooveViewContainerLayoutUpdateListener_Event, IDisposable
     {
         // Methods
         private void Init()

@@ -15,7 +15,7 @@ namespace GrooveCommonComponents
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("GrooveCommonComponents.DGrooveComboBoxSink\0GrooveCommonComponents.IGrooveComboBoxSink\0\0")]
     [ComImport]
-    public class GrooveComboBoxClass : GrooveComboBox, IGrooveComboBox, DGrooveComboBoxSink_Event, IGrooveComponent, IGrooveComboBoxSink_Event
+    public partial class GrooveComboBoxClass : GrooveComboBox, IGrooveComboBox, DGrooveComboBoxSink_Event, IGrooveComponent
     {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -86,14 +86,20 @@ namespace GrooveCommonComponents
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string OpenName();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        [SpecialName]
-        public virtual extern string get_BindableURL();
-        [MethodImpl(MethodImplOptions.InternalCall)]
-        [SpecialName]
-        [return: MarshalAs(UnmanagedType.BStr)]
-        public virtual extern string get_CanonicalURL();
+        public virtual extern string BindableURL
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [SpecialName]
+            get;
+        }
+        public virtual extern string CanonicalURL
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [SpecialName]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void PreUnconnectFromComponents();
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -14,7 +14,7 @@ namespace GrooveCommonComponents
     [Guid("03225F11-ED17-11D2-B6D7-0050046861E3")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
-    public class GrooveStaticClass : GrooveStatic, IGrooveStatic, DGrooveStaticSink_Event, GrooveComponents.IGrooveComponent, GrooveComponents.IGrooveUIComponent, IGrooveStaticSink_Event
+    public partial class GrooveStaticClass : GrooveStatic, IGrooveStatic, DGrooveStaticSink_Event, GrooveComponents.IGrooveComponent, GrooveComponents.IGrooveUIComponent
     {
         /// <summary>
         /// The DispId values must match the type library, because late-bound callers dispatch by
@@ -167,7 +167,7 @@ namespace GrooveCommonComponents
     [ClassInterface(ClassInterfaceType.None)]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
-    public class GrooveTabControl2Class : GrooveTabControl2, IGrooveTabControl2, DGrooveTabControlSink_Event, GrooveComponents.IGrooveComponent, GrooveComponents.IGrooveUIComponent, IGrooveTabControlSink_Event
+    public partial class GrooveTabControl2Class : GrooveTabControl2, IGrooveTabControl2, DGrooveTabControlSink_Event, GrooveComponents.IGrooveComponent, GrooveComponents.IGrooveUIComponent
     {
         [DispId(1610743808)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -12,7 +12,7 @@ namespace GrooveCommonComponents {
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("GrooveCommonComponents.DGrooveTimerEvents\0GrooveCommonComponents.IGrooveTimerE" +
         "vents\0\0")]
-    public class GrooveTimerClass : GrooveTimer, IGrooveTimer, DGrooveTimerEvents_Event, GrooveComponents.IGrooveComponent, IGrooveTimerEvents_Event {
+    public partial class GrooveTimerClass : GrooveTimer, IGrooveTimer, DGrooveTimerEvents_Event, GrooveComponents.IGrooveComponent {
         
         /// <summary>
         /// 0x60020000 + 2 gives 0x60020002; dispatch slots 0 and 1 are not used by any member
@@ -53,15 +53,21 @@ namespace GrooveCommonComponents {
         /// The get_ prefix and SpecialNameAttribute make this a property getter; renaming it breaks
         /// property binding.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern string get_BindableURL();
+        public virtual extern string BindableURL
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.SpecialNameAttribute()]
+            get;
+        }
         
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
-        [System.Runtime.CompilerServices.SpecialNameAttribute()]
-        public virtual extern string get_CanonicalURL();
+        public virtual extern string CanonicalURL
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+            [System.Runtime.CompilerServices.SpecialNameAttribute()]
+            get;
+        }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void PreUnconnectFromComponents();

@@ -25,6 +25,16 @@ namespace GrooveContactServices
     }
 
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IGrooveContact
+    {
+    }
+
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IGrooveContactEnum
+    {
+    }
+
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGrooveAddress
     {
     }

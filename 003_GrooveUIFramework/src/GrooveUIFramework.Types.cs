@@ -57,6 +57,24 @@ namespace GrooveUIFramework
         void RemoveConnectionFromCache([In][MarshalAs(UnmanagedType.IUnknown)] object i_pIUnkConnection);
     }
 
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IGrooveLayout
+    {
+    }
+
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IGrooveLayoutState
+    {
+    }
+
+    // The layout sink that GrooveCommonComponents' IGrooveLayoutSink provider looks up.
+    [ComImport, Guid("0EED21B1-777D-11D3-A604-00105A0D058F"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    public interface IGrooveLayoutSink
+    {
+        void OnLayoutClose([In, MarshalAs(UnmanagedType.BStr)] string layoutName);
+        void OnLayoutChanged([In, MarshalAs(UnmanagedType.BStr)] string layoutName, [In] GrooveLayoutAction layoutAction, [In, MarshalAs(UnmanagedType.BStr)] string layoutType);
+    }
+
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("C8F52CF0-96E1-11D3-80A4-005004D38CA2")]
     [TypeLibType(TypeLibTypeFlags.FDispatchable)]
