@@ -379,6 +379,7 @@ namespace GrooveCommonComponents
     [ComVisible(false)]
     public interface IGrooveContactStoreContactListUnreadMarkListener_Event
     {
+        event IGrooveContactStoreContactListUnreadMarkListener_OnUnreadMarkChangedEventHandler OnUnreadMarkChanged;
     }
 
     [ComEventInterface(typeof(IGrooveViewContainerLayoutUpdateListener), typeof(IGrooveViewContainerLayoutUpdateListener_EventProvider))]

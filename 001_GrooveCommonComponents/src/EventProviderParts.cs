@@ -550,6 +550,7 @@ namespace GrooveCommonComponents
 
     internal sealed partial class IGrooveContactStoreContactListUnreadMarkListener_EventProvider
     {
+        event IGrooveContactStoreContactListUnreadMarkListener_OnUnreadMarkChangedEventHandler IGrooveContactStoreContactListUnreadMarkListener_Event.OnUnreadMarkChanged { add { add_OnUnreadMarkChanged(value); } remove { remove_OnUnreadMarkChanged(value); } }
 
         // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()

@@ -24,8 +24,7 @@ namespace GrooveCommonComponents {
         IGrooveContactStoreContactListEngine, 
         IGrooveContactStoreContactListEngine2, 
         GrooveCommonComponents.DGrooveContactStoreContactListEngineSink_Event, 
-        GrooveCommonComponents.DGrooveContactStoreContactListUnreadMarkListener_Event, 
-        GrooveCommonComponents.IGrooveContactStoreContactListUnreadMarkListener_Event {
+        GrooveCommonComponents.DGrooveContactStoreContactListUnreadMarkListener_Event {
         
         /// <summary>
         /// The DispIds run consecutively from 1610743808 through 1610743818 in declaration order;
