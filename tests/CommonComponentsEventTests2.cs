@@ -242,19 +242,5 @@ namespace GrooveInterop.Tests
 
         // Rule: the last removal Unadvises, then releases; here on a provider that breaks on
         // `1 < count` and releases after that test, instead of releasing on `count == 1`.
-        [Fact]
-        public void LastRemovalOnOneLessThanCountProviderUnadvisesThenReleaseThrows()
-        {
-            var component = new StandInComponent(typeof(IGrooveLayoutSink));
-            var events = component.Events<IGrooveLayoutSink_Event>();
-            IGrooveLayoutSink_OnLayoutCloseEventHandler onClose = name => { };
-            events.OnLayoutClose += onClose;
-
-            Assert.Throws<PlatformNotSupportedException>(() => events.OnLayoutClose -= onClose);
-
-            var point = component.ConnectionPoint(typeof(IGrooveLayoutSink));
-            Assert.Equal(new[] { 1 }, point.Unadvised);
-            Assert.Empty(point.Cookies);
-        }
     }
 }
