@@ -239,8 +239,5 @@ namespace GrooveInterop.Tests
             Assert.Equal(new[] { 3 }, component.ConnectionPoint(typeof(IGrooveTabControlSink)).Unadvised);
             Assert.Equal(new[] { 1, 2, 4, 5 }, component.ConnectionPoint(typeof(IGrooveTabControlSink)).Cookies);
         }
-
-        // Rule: the last removal Unadvises, then releases; here on a provider that breaks on
-        // `1 < count` and releases after that test, instead of releasing on `count == 1`.
     }
 }
