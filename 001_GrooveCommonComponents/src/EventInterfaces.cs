@@ -386,6 +386,7 @@ namespace GrooveCommonComponents
     [ComVisible(false)]
     public interface IGrooveViewContainerLayoutUpdateListener_Event
     {
+        event IGrooveViewContainerLayoutUpdateListener_OnViewContainerSetLayoutEventHandler OnViewContainerSetLayout;
     }
 
     [ComEventInterface(typeof(IGrooveListBoxSink), typeof(IGrooveListBoxSink_EventProvider))]

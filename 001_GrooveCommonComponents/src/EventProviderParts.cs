@@ -567,6 +567,7 @@ namespace GrooveCommonComponents
 
     internal sealed partial class IGrooveViewContainerLayoutUpdateListener_EventProvider
     {
+        event IGrooveViewContainerLayoutUpdateListener_OnViewContainerSetLayoutEventHandler IGrooveViewContainerLayoutUpdateListener_Event.OnViewContainerSetLayout { add { add_OnViewContainerSetLayout(value); } remove { remove_OnViewContainerSetLayout(value); } }
 
         // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()

@@ -11,7 +11,7 @@ namespace GrooveCommonComponents
 	/// </summary>
 	[ComImport, Guid("C78CB34A-09AF-11d4-BDE4-0050DACD2017"), ComSourceInterfaces("GrooveCommonComponents.DGrooveViewContainerLayoutUpdateListener\0GrooveCommonComponents.IGrooveViewContainerLayoutUpdateListener\0\0")]
 	[TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
-	public partial class GrooveViewContainerClass : GrooveViewContainer, IGrooveViewContainer, DGrooveViewContainerLayoutUpdateListener_Event, GrooveComponents.IGrooveComponent, GrooveComponents.IGrooveUIComponent, GrooveComponents.IGroovePropertyProvider, IGrooveViewContainerLayoutUpdateListener_Event
+	public partial class GrooveViewContainerClass : GrooveViewContainer, IGrooveViewContainer, DGrooveViewContainerLayoutUpdateListener_Event, GrooveComponents.IGrooveComponent, GrooveComponents.IGrooveUIComponent, GrooveComponents.IGroovePropertyProvider
 	{
 		/// <summary>
 		/// The DispId values must match the type library, because late-bound callers dispatch by
