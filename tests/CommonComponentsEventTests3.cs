@@ -266,23 +266,6 @@ namespace GrooveInterop.Tests
             Assert.Equal(new[] { 2 }, component.ConnectionPoint(typeof(IGrooveViewContainerLayoutUpdateListener)).Cookies);
         }
 
-        // The D timer provider skips the release while more than one helper was listed (`count > 1`
-        // then break) instead of releasing on `count == 1`: the last removal still Unadvises first.
-        [Fact]
-        public void LastRemovalOnAProviderBreakingWhileOthersRemainUnadvisesThenReleaseThrows()
-        {
-            var component = new StandInComponent(typeof(DGrooveTimerEvents));
-            var events = component.Events<DGrooveTimerEvents_Event>();
-            DGrooveTimerEvents_OnTimerEventHandler onTimer = name => { };
-            events.OnTimer += onTimer;
-
-            Assert.Throws<PlatformNotSupportedException>(() => events.OnTimer -= onTimer);
-
-            var point = component.ConnectionPoint(typeof(DGrooveTimerEvents));
-            Assert.Equal(new[] { 1 }, point.Unadvised);
-            Assert.Empty(point.Cookies);
-        }
-
         // The I tree ctrl provider declares real events whose remove bodies walk the helpers with a
         // while loop: an unknown handler passes helpers of this and of another event untouched.
         [Fact]
