@@ -50,18 +50,17 @@ namespace GrooveCommonComponents
 		[MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string OpenName();
 		/// <summary>
-		/// SpecialName get_/set_ methods are property accessors written as plain methods, so they
-		/// stay callable under these exact names.
+		/// Extern properties: their get_ accessors keep the SpecialName and marshalling attributes.
 		/// </summary>
 		public virtual extern string BindableURL
 		{
-		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
-		    get;
+			[MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
+			get;
 		}
 		public virtual extern string CanonicalURL
 		{
-		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
-		    get;
+			[MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
+			get;
 		}
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void PreUnconnectFromComponents();
@@ -167,35 +166,35 @@ namespace GrooveCommonComponents
 		/// </summary>
 		public virtual extern string CommandURL
 		{
-		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
-		    get;
-		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-		    [param: In, MarshalAs(UnmanagedType.BStr)]
-		    set;
+			[MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+			[param: In, MarshalAs(UnmanagedType.BStr)]
+			set;
 		}
 		public virtual extern bool Enabled
 		{
-		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-		    get;
-		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-		    [param: In]
-		    set;
+			[MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+			[param: In]
+			set;
 		}
 		public virtual extern bool Visible
 		{
-		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-		    get;
-		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-		    [param: In]
-		    set;
+			[MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+			[param: In]
+			set;
 		}
 		public virtual extern bool AcceptFocus
 		{
-		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-		    get;
-		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName]
-		    [param: In]
-		    set;
+			[MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+			[param: In]
+			set;
 		}
 		
 		/// <summary>
@@ -215,13 +214,13 @@ namespace GrooveCommonComponents
 		public virtual extern string OpenName();
 		public virtual extern string BindableURL
 		{
-		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
-		    get;
+			[MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
+			get;
 		}
 		public virtual extern string CanonicalURL
 		{
-		    [MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
-		    get;
+			[MethodImpl(MethodImplOptions.InternalCall), SpecialName][return: MarshalAs(UnmanagedType.BStr)]
+			get;
 		}
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void PreUnconnectFromComponents();

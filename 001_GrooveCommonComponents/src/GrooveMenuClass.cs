@@ -201,8 +201,8 @@ namespace GrooveCommonComponents
 
         /// <summary>
         /// Explicit implementation for the second container interface: it is reachable only through
-        /// an IGrooveUICommandContainer2 reference, while the public set_/get_ methods above serve
-        /// the first interface.
+        /// an IGrooveUICommandContainer2 reference, while the public properties above serve the
+        /// first interface.
         /// </summary>
         extern string GrooveUIFramework.IGrooveUICommandContainer2.CommandURL
         {
@@ -343,9 +343,8 @@ namespace GrooveCommonComponents
         extern bool IGrooveUICommandContainer2.DoDefaultCommand();
 
         /// <summary>
-        /// Registers the listener for the second container interface; a different set_Listener
-        /// further down takes the per-command listener type, and the parameter type selects which
-        /// one runs.
+        /// Listener of the second container interface; the command interface's Listener further
+        /// down takes the per-command listener type and is implemented explicitly.
         /// </summary>
         public virtual extern IGrooveUICommandContainerListener2 Listener
         {
@@ -594,7 +593,7 @@ namespace GrooveCommonComponents
 
         /// <summary>
         /// Explicit implementation of AcceptFocus for IGrooveUICommand, separate from the public
-        /// set_/get_AcceptFocus methods that serve the container interface.
+        /// AcceptFocus property that serves the container interface.
         /// </summary>
         extern bool IGrooveUICommand.AcceptFocus
         {

@@ -127,8 +127,7 @@ namespace GrooveCommonComponents {
         public virtual extern string OpenName();
         
         /// <summary>
-        /// SpecialNameAttribute marks this as a property getter, so the name get_BindableURL must
-        /// stay in this exact form to bind the property.
+        /// SpecialNameAttribute stays on the getter, as the type library declares it.
         /// </summary>
         public virtual extern string BindableURL
         {
@@ -139,7 +138,7 @@ namespace GrooveCommonComponents {
         }
         
         /// <summary>
-        /// Same getter naming rule as get_BindableURL applies here.
+        /// Declared the same way as BindableURL.
         /// </summary>
         public virtual extern string CanonicalURL
         {

@@ -50,8 +50,7 @@ namespace GrooveCommonComponents {
         public virtual extern string OpenName();
         
         /// <summary>
-        /// The get_ prefix and SpecialNameAttribute make this a property getter; renaming it breaks
-        /// property binding.
+        /// A read-only property; its getter keeps the SpecialNameAttribute.
         /// </summary>
         public virtual extern string BindableURL
         {
