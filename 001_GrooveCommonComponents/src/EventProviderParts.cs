@@ -4,6 +4,20 @@ using GrooveUIFramework;
 
 namespace GrooveCommonComponents
 {
+    // Dispose's cleanup for the providers of this library: Unadvises every sink still connected,
+    // then releases the connection point and forgets it, so that the next add starts again.
+    internal static class EventProviderCleanup
+    {
+        internal static void Release(ref System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint, ref System.Collections.ArrayList sinkHelpers, System.Func<object, int> cookieOf)
+        {
+            if (connectionPoint == null) return;
+            foreach (object helper in sinkHelpers) connectionPoint.Unadvise(cookieOf(helper));
+            Marshal.ReleaseComObject(connectionPoint);
+            connectionPoint = null;
+            sinkHelpers = null;
+        }
+    }
+
     internal sealed partial class DGrooveArtifactCommandSink_EventProvider
     {
         event DGrooveArtifactCommandSink_OnElementChangeEventHandler DGrooveArtifactCommandSink_Event.OnElementChange { add { add_OnElementChange(value); } remove { remove_OnElementChange(value); } }
@@ -18,17 +32,9 @@ namespace GrooveCommonComponents
         event IGrooveComboBoxSink_OnComboBoxSetFocusEventHandler IGrooveComboBoxSink_Event.OnComboBoxSetFocus { add { add_OnComboBoxSetFocus(value); } remove { remove_OnComboBoxSetFocus(value); } }
         event IGrooveComboBoxSink_OnComboBoxKillFocusEventHandler IGrooveComboBoxSink_Event.OnComboBoxKillFocus { add { add_OnComboBoxKillFocus(value); } remove { remove_OnComboBoxKillFocus(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (IGrooveComboBoxSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveComboBoxSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -42,17 +48,9 @@ namespace GrooveCommonComponents
         event DGrooveListViewSink_OnListViewItemActivatedEventHandler DGrooveListViewSink_Event.OnListViewItemActivated { add { add_OnListViewItemActivated(value); } remove { remove_OnListViewItemActivated(value); } }
         event DGrooveListViewSink_OnListViewItemDblClickEventHandler DGrooveListViewSink_Event.OnListViewItemDblClick { add { add_OnListViewItemDblClick(value); } remove { remove_OnListViewItemDblClick(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveListViewSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveListViewSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -62,17 +60,9 @@ namespace GrooveCommonComponents
         event DGrooveUICommandContainerListener2_OnUpdateCommandState2EventHandler DGrooveUICommandContainerListener2_Event.OnUpdateCommandState2 { add { add_OnUpdateCommandState2(value); } remove { remove_OnUpdateCommandState2(value); } }
         event DGrooveUICommandContainerListener2_OnUpdateContainerState2EventHandler DGrooveUICommandContainerListener2_Event.OnUpdateContainerState2 { add { add_OnUpdateContainerState2(value); } remove { remove_OnUpdateContainerState2(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveUICommandContainerListener2_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveUICommandContainerListener2_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -80,17 +70,9 @@ namespace GrooveCommonComponents
     {
         event DGrooveViewContainerLayoutUpdateListener_OnViewContainerSetLayoutEventHandler DGrooveViewContainerLayoutUpdateListener_Event.OnViewContainerSetLayout { add { add_OnViewContainerSetLayout(value); } remove { remove_OnViewContainerSetLayout(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveViewContainerLayoutUpdateListener_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveViewContainerLayoutUpdateListener_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -104,17 +86,9 @@ namespace GrooveCommonComponents
         event IGrooveListViewSink_OnListViewItemActivatedEventHandler IGrooveListViewSink_Event.OnListViewItemActivated { add { add_OnListViewItemActivated(value); } remove { remove_OnListViewItemActivated(value); } }
         event IGrooveListViewSink_OnListViewItemDblClickEventHandler IGrooveListViewSink_Event.OnListViewItemDblClick { add { add_OnListViewItemDblClick(value); } remove { remove_OnListViewItemDblClick(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (IGrooveListViewSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveListViewSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -129,17 +103,9 @@ namespace GrooveCommonComponents
         event DGrooveTreeViewListener_OnTreeViewDeleteItemEventHandler DGrooveTreeViewListener_Event.OnTreeViewDeleteItem { add { add_OnTreeViewDeleteItem(value); } remove { remove_OnTreeViewDeleteItem(value); } }
         event DGrooveTreeViewListener_OnTreeViewContextMenuEventHandler DGrooveTreeViewListener_Event.OnTreeViewContextMenu { add { add_OnTreeViewContextMenu(value); } remove { remove_OnTreeViewContextMenu(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveTreeViewListener_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveTreeViewListener_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -148,17 +114,9 @@ namespace GrooveCommonComponents
         event DGrooveLayoutSink_OnLayoutCloseEventHandler DGrooveLayoutSink_Event.OnLayoutClose { add { add_OnLayoutClose(value); } remove { remove_OnLayoutClose(value); } }
         event DGrooveLayoutSink_OnLayoutChangedEventHandler DGrooveLayoutSink_Event.OnLayoutChanged { add { add_OnLayoutChanged(value); } remove { remove_OnLayoutChanged(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveLayoutSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveLayoutSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -166,34 +124,18 @@ namespace GrooveCommonComponents
     {
         event IGrooveTimerEvents_OnTimerEventHandler IGrooveTimerEvents_Event.OnTimer { add { add_OnTimer(value); } remove { remove_OnTimer(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (IGrooveTimerEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveTimerEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
     internal sealed partial class DGrooveScriptHostEvents_EventProvider
     {
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveScriptHostEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveScriptHostEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -204,17 +146,9 @@ namespace GrooveCommonComponents
         event DGrooveEditSink_OnSetFocusEventHandler DGrooveEditSink_Event.OnSetFocus { add { add_OnSetFocus(value); } remove { remove_OnSetFocus(value); } }
         event DGrooveEditSink_OnKillFocusEventHandler DGrooveEditSink_Event.OnKillFocus { add { add_OnKillFocus(value); } remove { remove_OnKillFocus(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveEditSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveEditSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -223,17 +157,9 @@ namespace GrooveCommonComponents
         event DGrooveStaticSink_OnClickEventHandler DGrooveStaticSink_Event.OnClick { add { add_OnClick(value); } remove { remove_OnClick(value); } }
         event DGrooveStaticSink_OnDblClickEventHandler DGrooveStaticSink_Event.OnDblClick { add { add_OnDblClick(value); } remove { remove_OnDblClick(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveStaticSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveStaticSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -241,17 +167,9 @@ namespace GrooveCommonComponents
     {
         event DGrooveContactStoreContactListUnreadMarkListener_OnUnreadMarkChangedEventHandler DGrooveContactStoreContactListUnreadMarkListener_Event.OnUnreadMarkChanged { add { add_OnUnreadMarkChanged(value); } remove { remove_OnUnreadMarkChanged(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveContactStoreContactListUnreadMarkListener_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveContactStoreContactListUnreadMarkListener_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -261,51 +179,27 @@ namespace GrooveCommonComponents
         event IGrooveUICommandContainerListener2_OnUpdateCommandState2EventHandler IGrooveUICommandContainerListener2_Event.OnUpdateCommandState2 { add { add_OnUpdateCommandState2(value); } remove { remove_OnUpdateCommandState2(value); } }
         event IGrooveUICommandContainerListener2_OnUpdateContainerState2EventHandler IGrooveUICommandContainerListener2_Event.OnUpdateContainerState2 { add { add_OnUpdateContainerState2(value); } remove { remove_OnUpdateContainerState2(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (IGrooveUICommandContainerListener2_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveUICommandContainerListener2_SinkHelper)helper).m_dwCookie);
         }
     }
 
     internal sealed partial class IGrooveTreeCtrlSink_EventProvider
     {
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (IGrooveTreeCtrlSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveTreeCtrlSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
     internal sealed partial class IGrooveUICommandListener_EventProvider
     {
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (IGrooveUICommandListener_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveUICommandListener_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -315,17 +209,9 @@ namespace GrooveCommonComponents
         event DGrooveContactStoreContactListEngineSink_OnMultipleContactsDeletedEventHandler DGrooveContactStoreContactListEngineSink_Event.OnMultipleContactsDeleted { add { add_OnMultipleContactsDeleted(value); } remove { remove_OnMultipleContactsDeleted(value); } }
         event DGrooveContactStoreContactListEngineSink_OnContactChangedEventHandler DGrooveContactStoreContactListEngineSink_Event.OnContactChanged { add { add_OnContactChanged(value); } remove { remove_OnContactChanged(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveContactStoreContactListEngineSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveContactStoreContactListEngineSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -338,17 +224,9 @@ namespace GrooveCommonComponents
         event DGrooveComboBoxSink_OnComboBoxSetFocusEventHandler DGrooveComboBoxSink_Event.OnComboBoxSetFocus { add { add_OnComboBoxSetFocus(value); } remove { remove_OnComboBoxSetFocus(value); } }
         event DGrooveComboBoxSink_OnComboBoxKillFocusEventHandler DGrooveComboBoxSink_Event.OnComboBoxKillFocus { add { add_OnComboBoxKillFocus(value); } remove { remove_OnComboBoxKillFocus(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveComboBoxSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveComboBoxSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -419,17 +297,9 @@ namespace GrooveCommonComponents
         event IGrooveImageDropFileSink_OnImageDropFileEventHandler IGrooveImageDropFileSink_Event.OnImageDropFile { add { add_OnImageDropFile(value); } remove { remove_OnImageDropFile(value); } }
         event IGrooveImageDropFileSink_OnImageDropFileEndEventHandler IGrooveImageDropFileSink_Event.OnImageDropFileEnd { add { add_OnImageDropFileEnd(value); } remove { remove_OnImageDropFileEnd(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (IGrooveImageDropFileSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveImageDropFileSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -444,17 +314,9 @@ namespace GrooveCommonComponents
         event IGrooveHeaderSink_OnHeaderItemClickEventHandler IGrooveHeaderSink_Event.OnHeaderItemClick { add { add_OnHeaderItemClick(value); } remove { remove_OnHeaderItemClick(value); } }
         event IGrooveHeaderSink_OnHeaderItemDblClickEventHandler IGrooveHeaderSink_Event.OnHeaderItemDblClick { add { add_OnHeaderItemDblClick(value); } remove { remove_OnHeaderItemDblClick(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (IGrooveHeaderSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveHeaderSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -490,17 +352,9 @@ namespace GrooveCommonComponents
         event DGrooveHeaderSink_OnHeaderItemClickEventHandler DGrooveHeaderSink_Event.OnHeaderItemClick { add { add_OnHeaderItemClick(value); } remove { remove_OnHeaderItemClick(value); } }
         event DGrooveHeaderSink_OnHeaderItemDblClickEventHandler DGrooveHeaderSink_Event.OnHeaderItemDblClick { add { add_OnHeaderItemDblClick(value); } remove { remove_OnHeaderItemDblClick(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveHeaderSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveHeaderSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -509,17 +363,9 @@ namespace GrooveCommonComponents
         event IGrooveStaticSink_OnClickEventHandler IGrooveStaticSink_Event.OnClick { add { add_OnClick(value); } remove { remove_OnClick(value); } }
         event IGrooveStaticSink_OnDblClickEventHandler IGrooveStaticSink_Event.OnDblClick { add { add_OnDblClick(value); } remove { remove_OnDblClick(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (IGrooveStaticSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveStaticSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -534,17 +380,9 @@ namespace GrooveCommonComponents
         event DGrooveTreeCtrlSink_OnTreeCtrlDeleteItemEventHandler DGrooveTreeCtrlSink_Event.OnTreeCtrlDeleteItem { add { add_OnTreeCtrlDeleteItem(value); } remove { remove_OnTreeCtrlDeleteItem(value); } }
         event DGrooveTreeCtrlSink_OnTreeCtrlContextMenuEventHandler DGrooveTreeCtrlSink_Event.OnTreeCtrlContextMenu { add { add_OnTreeCtrlContextMenu(value); } remove { remove_OnTreeCtrlContextMenu(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveTreeCtrlSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveTreeCtrlSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -552,17 +390,9 @@ namespace GrooveCommonComponents
     {
         event IGrooveContactStoreContactListUnreadMarkListener_OnUnreadMarkChangedEventHandler IGrooveContactStoreContactListUnreadMarkListener_Event.OnUnreadMarkChanged { add { add_OnUnreadMarkChanged(value); } remove { remove_OnUnreadMarkChanged(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (IGrooveContactStoreContactListUnreadMarkListener_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveContactStoreContactListUnreadMarkListener_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -570,17 +400,9 @@ namespace GrooveCommonComponents
     {
         event IGrooveViewContainerLayoutUpdateListener_OnViewContainerSetLayoutEventHandler IGrooveViewContainerLayoutUpdateListener_Event.OnViewContainerSetLayout { add { add_OnViewContainerSetLayout(value); } remove { remove_OnViewContainerSetLayout(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (IGrooveViewContainerLayoutUpdateListener_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveViewContainerLayoutUpdateListener_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -589,17 +411,9 @@ namespace GrooveCommonComponents
         event IGrooveListBoxSink_OnSelectionChangeEventHandler IGrooveListBoxSink_Event.OnSelectionChange { add { add_OnSelectionChange(value); } remove { remove_OnSelectionChange(value); } }
         event IGrooveListBoxSink_OnListBoxDblClickEventHandler IGrooveListBoxSink_Event.OnListBoxDblClick { add { add_OnListBoxDblClick(value); } remove { remove_OnListBoxDblClick(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (IGrooveListBoxSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveListBoxSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -607,17 +421,9 @@ namespace GrooveCommonComponents
     {
         event DGrooveSplitterSink_OnSplitterDragEndEventHandler DGrooveSplitterSink_Event.OnSplitterDragEnd { add { add_OnSplitterDragEnd(value); } remove { remove_OnSplitterDragEnd(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveSplitterSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveSplitterSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -625,17 +431,9 @@ namespace GrooveCommonComponents
     {
         event DGrooveSliderSink_OnScrollEventHandler DGrooveSliderSink_Event.OnScroll { add { add_OnScroll(value); } remove { remove_OnScroll(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveSliderSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveSliderSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -643,17 +441,9 @@ namespace GrooveCommonComponents
     {
         event IGrooveSliderSink_OnScrollEventHandler IGrooveSliderSink_Event.OnScroll { add { add_OnScroll(value); } remove { remove_OnScroll(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (IGrooveSliderSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveSliderSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -661,17 +451,9 @@ namespace GrooveCommonComponents
     {
         event IGrooveArtifactCommandSink_OnElementChangeEventHandler IGrooveArtifactCommandSink_Event.OnElementChange { add { add_OnElementChange(value); } remove { remove_OnElementChange(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (IGrooveArtifactCommandSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveArtifactCommandSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -681,17 +463,9 @@ namespace GrooveCommonComponents
         event DGrooveImageDropFileSink_OnImageDropFileEventHandler DGrooveImageDropFileSink_Event.OnImageDropFile { add { add_OnImageDropFile(value); } remove { remove_OnImageDropFile(value); } }
         event DGrooveImageDropFileSink_OnImageDropFileEndEventHandler DGrooveImageDropFileSink_Event.OnImageDropFileEnd { add { add_OnImageDropFileEnd(value); } remove { remove_OnImageDropFileEnd(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveImageDropFileSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveImageDropFileSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -701,17 +475,9 @@ namespace GrooveCommonComponents
         event IGrooveUICommandContainerListener_OnUpdateCommandStateEventHandler IGrooveUICommandContainerListener_Event.OnUpdateCommandState { add { add_OnUpdateCommandState(value); } remove { remove_OnUpdateCommandState(value); } }
         event IGrooveUICommandContainerListener_OnUpdateContainerStateEventHandler IGrooveUICommandContainerListener_Event.OnUpdateContainerState { add { add_OnUpdateContainerState(value); } remove { remove_OnUpdateContainerState(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (IGrooveUICommandContainerListener_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveUICommandContainerListener_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -720,17 +486,9 @@ namespace GrooveCommonComponents
         event GrooveCommonComponents.DGrooveListBoxSink_OnSelectionChangeEventHandler DGrooveListBoxSink_Event.OnSelectionChange { add { add_OnSelectionChange(value); } remove { remove_OnSelectionChange(value); } }
         event GrooveCommonComponents.DGrooveListBoxSink_OnListBoxDblClickEventHandler DGrooveListBoxSink_Event.OnListBoxDblClick { add { add_OnListBoxDblClick(value); } remove { remove_OnListBoxDblClick(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveListBoxSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveListBoxSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -741,17 +499,9 @@ namespace GrooveCommonComponents
         event IGrooveEditSink_OnSetFocusEventHandler IGrooveEditSink_Event.OnSetFocus { add { add_OnSetFocus(value); } remove { remove_OnSetFocus(value); } }
         event IGrooveEditSink_OnKillFocusEventHandler IGrooveEditSink_Event.OnKillFocus { add { add_OnKillFocus(value); } remove { remove_OnKillFocus(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (IGrooveEditSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveEditSink_SinkHelper)helper).m_dwCookie);
         }
     }
 }

@@ -3,6 +3,20 @@ using System.Runtime.InteropServices;
 
 namespace GrooveUIFramework
 {
+    // Dispose's cleanup for the providers of this library: Unadvises every sink still connected,
+    // then releases the connection point and forgets it, so that the next add starts again.
+    internal static class EventProviderCleanup
+    {
+        internal static void Release(ref System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint, ref System.Collections.ArrayList sinkHelpers, System.Func<object, int> cookieOf)
+        {
+            if (connectionPoint == null) return;
+            foreach (object helper in sinkHelpers) connectionPoint.Unadvise(cookieOf(helper));
+            Marshal.ReleaseComObject(connectionPoint);
+            connectionPoint = null;
+            sinkHelpers = null;
+        }
+    }
+
     internal sealed partial class DGrooveDropTargetEvents_EventProvider
     {
         event DGrooveDropTargetEvents_OnDragEnterEventHandler DGrooveDropTargetEvents_Event.OnDragEnter { add { add_OnDragEnter(value); } remove { remove_OnDragEnter(value); } }
@@ -14,17 +28,9 @@ namespace GrooveUIFramework
         event DGrooveDropTargetEvents_OnDropFileContentsEventHandler DGrooveDropTargetEvents_Event.OnDropFileContents { add { add_OnDropFileContents(value); } remove { remove_OnDropFileContents(value); } }
         event DGrooveDropTargetEvents_OnDropFileEndEventHandler DGrooveDropTargetEvents_Event.OnDropFileEnd { add { add_OnDropFileEnd(value); } remove { remove_OnDropFileEnd(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveDropTargetEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveDropTargetEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -37,17 +43,9 @@ namespace GrooveUIFramework
         event DGrooveWindowListener2_OnWindowActivatedEventHandler DGrooveWindowListener2_Event.OnWindowActivated { add { add_OnWindowActivated(value); } remove { remove_OnWindowActivated(value); } }
         event DGrooveWindowListener2_OnWindowMovedEventHandler DGrooveWindowListener2_Event.OnWindowMoved { add { add_OnWindowMoved(value); } remove { remove_OnWindowMoved(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveWindowListener2_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveWindowListener2_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -55,17 +53,9 @@ namespace GrooveUIFramework
     {
         event IGrooveBalloonHelpSink_OnBalloonHelpCloseEventHandler IGrooveBalloonHelpSink_Event.OnBalloonHelpClose { add { add_OnBalloonHelpClose(value); } remove { remove_OnBalloonHelpClose(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (IGrooveBalloonHelpSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveBalloonHelpSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -80,17 +70,9 @@ namespace GrooveUIFramework
         event IGrooveDropTargetEvents_OnDropFileContentsEventHandler IGrooveDropTargetEvents_Event.OnDropFileContents { add { add_OnDropFileContents(value); } remove { remove_OnDropFileContents(value); } }
         event IGrooveDropTargetEvents_OnDropFileEndEventHandler IGrooveDropTargetEvents_Event.OnDropFileEnd { add { add_OnDropFileEnd(value); } remove { remove_OnDropFileEnd(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (IGrooveDropTargetEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveDropTargetEvents_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -118,17 +100,9 @@ namespace GrooveUIFramework
     {
         event DGrooveBalloonHelpSink_OnBalloonHelpCloseEventHandler DGrooveBalloonHelpSink_Event.OnBalloonHelpClose { add { add_OnBalloonHelpClose(value); } remove { remove_OnBalloonHelpClose(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveBalloonHelpSink_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveBalloonHelpSink_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -139,17 +113,9 @@ namespace GrooveUIFramework
         event DGrooveWindowListener_OnWindowClosedEventHandler DGrooveWindowListener_Event.OnWindowClosed { add { add_OnWindowClosed(value); } remove { remove_OnWindowClosed(value); } }
         event DGrooveWindowListener_OnWindowDestroyedEventHandler DGrooveWindowListener_Event.OnWindowDestroyed { add { add_OnWindowDestroyed(value); } remove { remove_OnWindowDestroyed(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveWindowListener_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveWindowListener_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -157,17 +123,9 @@ namespace GrooveUIFramework
     {
         event DGrooveURLNavigationListener_OnNavigateNotifyEventHandler DGrooveURLNavigationListener_Event.OnNavigateNotify { add { add_OnNavigateNotify(value); } remove { remove_OnNavigateNotify(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (DGrooveURLNavigationListener_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveURLNavigationListener_SinkHelper)helper).m_dwCookie);
         }
     }
 
@@ -180,17 +138,9 @@ namespace GrooveUIFramework
         event IGrooveWindowListener2_OnWindowActivatedEventHandler IGrooveWindowListener2_Event.OnWindowActivated { add { add_OnWindowActivated(value); } remove { remove_OnWindowActivated(value); } }
         event IGrooveWindowListener2_OnWindowMovedEventHandler IGrooveWindowListener2_Event.OnWindowMoved { add { add_OnWindowMoved(value); } remove { remove_OnWindowMoved(value); } }
 
-        // Dispose's cleanup: Unadvises every sink still connected, then releases the connection point.
         void Finalize()
         {
-            lock (this)
-            {
-                if (m_ConnectionPoint == null) return;
-                foreach (IGrooveWindowListener2_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
-                m_ConnectionPoint = null;
-                m_aEventSinkHelpers = null;
-            }
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveWindowListener2_SinkHelper)helper).m_dwCookie);
         }
     }
 }
