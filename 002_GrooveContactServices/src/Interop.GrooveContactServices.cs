@@ -689,8 +689,28 @@ namespace GrooveContactServices
 
 		public void Dispose()
 		{
-			// This only suppresses finalization. It neither unadvises the sinks nor releases the
-			// connection point, so handlers stay connected until each one is removed.
+			// Unadvises every remaining sink and releases the connection point, then suppresses
+			// finalization. A later add runs Init again.
+			Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int count = m_aEventSinkHelpers.Count;
+					for (int index = 0; index < count; index++)
+					{
+						DGrooveContactStoreListener_SinkHelper dGrooveContactStoreListener_SinkHelper = (DGrooveContactStoreListener_SinkHelper)m_aEventSinkHelpers[index];
+						m_ConnectionPoint.Unadvise(dGrooveContactStoreListener_SinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
 		}
 	}
