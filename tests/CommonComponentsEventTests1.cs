@@ -49,6 +49,12 @@ namespace GrooveInterop.Tests
             i.OnLeaveHover -= onLeave;
             Assert.Equal(new[] { 2 }, component.ConnectionPoint(typeof(IGrooveAdvancedButtonListener)).Unadvised);
             Assert.Equal(new[] { 1, 3, 4 }, component.ConnectionPoint(typeof(IGrooveAdvancedButtonListener)).Cookies);
+
+            // Dispose Unadvises every sink still advised; the release after it throws on this platform.
+            Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)d).Dispose());
+            Assert.Empty(component.ConnectionPoint(typeof(DGrooveAdvancedButtonListener)).Cookies);
+            Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)i).Dispose());
+            Assert.Empty(component.ConnectionPoint(typeof(IGrooveAdvancedButtonListener)).Cookies);
         }
 
         [Fact]
@@ -71,6 +77,10 @@ namespace GrooveInterop.Tests
             d.OnElementChange -= onFirst;
             Assert.Equal(new[] { 1 }, component.ConnectionPoint(typeof(DGrooveArtifactCommandSink)).Unadvised);
             Assert.Equal(new[] { 2 }, component.ConnectionPoint(typeof(DGrooveArtifactCommandSink)).Cookies);
+
+            // Dispose Unadvises every sink still advised; the release after it throws on this platform.
+            Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)d).Dispose());
+            Assert.Empty(component.ConnectionPoint(typeof(DGrooveArtifactCommandSink)).Cookies);
         }
 
         [Fact]
@@ -149,6 +159,10 @@ namespace GrooveInterop.Tests
             i.OnMultipleContactsAdded -= onAdded;
             Assert.Equal(new[] { 1 }, component.ConnectionPoint(typeof(IGrooveContactStoreContactListEngineSink)).Unadvised);
             Assert.Equal(new[] { 2, 3 }, component.ConnectionPoint(typeof(IGrooveContactStoreContactListEngineSink)).Cookies);
+
+            // Dispose Unadvises every sink still advised; the release after it throws on this platform.
+            Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)i).Dispose());
+            Assert.Empty(component.ConnectionPoint(typeof(IGrooveContactStoreContactListEngineSink)).Cookies);
         }
 
         [Fact]

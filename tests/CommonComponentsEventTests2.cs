@@ -36,6 +36,10 @@ namespace GrooveInterop.Tests
             d.OnLayoutChanged -= onChanged;
             Assert.Equal(new[] { 2 }, component.ConnectionPoint(typeof(DGrooveLayoutSink)).Unadvised);
             Assert.Equal(new[] { 1 }, component.ConnectionPoint(typeof(DGrooveLayoutSink)).Cookies);
+
+            // Dispose Unadvises every sink still advised; the release after it throws on this platform.
+            Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)i).Dispose());
+            Assert.Empty(component.ConnectionPoint(typeof(IGrooveLayoutSink)).Cookies);
         }
 
         [Fact]
@@ -171,6 +175,10 @@ namespace GrooveInterop.Tests
             i.OnSplitterDragEnd -= onDragEnd;
             Assert.Equal(new[] { 1 }, component.ConnectionPoint(typeof(IGrooveSplitterSink)).Unadvised);
             Assert.Equal(new[] { 2 }, component.ConnectionPoint(typeof(IGrooveSplitterSink)).Cookies);
+
+            // Dispose Unadvises every sink still advised; the release after it throws on this platform.
+            Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)i).Dispose());
+            Assert.Empty(component.ConnectionPoint(typeof(IGrooveSplitterSink)).Cookies);
         }
 
         [Fact]
@@ -238,6 +246,12 @@ namespace GrooveInterop.Tests
             i.OnLClick -= onLClick;
             Assert.Equal(new[] { 3 }, component.ConnectionPoint(typeof(IGrooveTabControlSink)).Unadvised);
             Assert.Equal(new[] { 1, 2, 4, 5 }, component.ConnectionPoint(typeof(IGrooveTabControlSink)).Cookies);
+
+            // Dispose Unadvises every sink still advised; the release after it throws on this platform.
+            Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)d).Dispose());
+            Assert.Empty(component.ConnectionPoint(typeof(DGrooveTabControlSink)).Cookies);
+            Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)i).Dispose());
+            Assert.Empty(component.ConnectionPoint(typeof(IGrooveTabControlSink)).Cookies);
         }
     }
 }

@@ -34,6 +34,10 @@ namespace GrooveInterop.Tests
             d.OnTimer -= onFirst;
             Assert.Equal(new[] { 1 }, component.ConnectionPoint(typeof(DGrooveTimerEvents)).Unadvised);
             Assert.Equal(new[] { 2 }, component.ConnectionPoint(typeof(DGrooveTimerEvents)).Cookies);
+
+            // Dispose Unadvises every sink still advised; the release after it throws on this platform.
+            Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)d).Dispose());
+            Assert.Empty(component.ConnectionPoint(typeof(DGrooveTimerEvents)).Cookies);
         }
 
         [Fact]
@@ -154,6 +158,10 @@ namespace GrooveInterop.Tests
             i.OnTreeViewLabelEditEnd -= onEditEnd;
             Assert.Equal(new[] { 4 }, component.ConnectionPoint(typeof(IGrooveTreeViewListener)).Unadvised);
             Assert.Equal(new[] { 1, 2, 3, 5, 6, 7, 8 }, component.ConnectionPoint(typeof(IGrooveTreeViewListener)).Cookies);
+
+            // Dispose Unadvises every sink still advised; the release after it throws on this platform.
+            Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)i).Dispose());
+            Assert.Empty(component.ConnectionPoint(typeof(IGrooveTreeViewListener)).Cookies);
         }
 
         [Fact]
@@ -178,6 +186,10 @@ namespace GrooveInterop.Tests
             i.OnCommand -= onCommand;
             Assert.Equal(new[] { 1 }, component.ConnectionPoint(typeof(IGrooveUICommandListener)).Unadvised);
             Assert.Equal(new[] { 2 }, component.ConnectionPoint(typeof(IGrooveUICommandListener)).Cookies);
+
+            // Dispose Unadvises every sink still advised; the release after it throws on this platform.
+            Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)d).Dispose());
+            Assert.Empty(component.ConnectionPoint(typeof(DGrooveUICommandListener)).Cookies);
         }
 
         [Fact]
@@ -210,6 +222,10 @@ namespace GrooveInterop.Tests
             d.OnUpdateCommandState -= onUpdate;
             Assert.Equal(new[] { 2 }, component.ConnectionPoint(typeof(DGrooveUICommandContainerListener)).Unadvised);
             Assert.Equal(new[] { 1, 3 }, component.ConnectionPoint(typeof(DGrooveUICommandContainerListener)).Cookies);
+
+            // Dispose Unadvises every sink still advised; the release after it throws on this platform.
+            Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)d).Dispose());
+            Assert.Empty(component.ConnectionPoint(typeof(DGrooveUICommandContainerListener)).Cookies);
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using GrooveContactServices;
 using GrooveHostStandIn;
@@ -62,6 +63,12 @@ namespace GrooveInterop.Tests
             i.OnDisplayNameChanged -= onName;
             Assert.Equal(new[] { 4 }, component.ConnectionPoint(typeof(IGrooveContactStoreListener)).Unadvised);
             Assert.Equal(new[] { 1, 2, 3, 5, 6, 7, 8 }, component.ConnectionPoint(typeof(IGrooveContactStoreListener)).Cookies);
+
+            // Dispose Unadvises every sink still advised; the release after it throws on this platform.
+            Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)d).Dispose());
+            Assert.Empty(component.ConnectionPoint(typeof(DGrooveContactStoreListener)).Cookies);
+            Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable)i).Dispose());
+            Assert.Empty(component.ConnectionPoint(typeof(IGrooveContactStoreListener)).Cookies);
         }
     }
 }

@@ -212,6 +212,7 @@ namespace GrooveCommonComponents
         
         public void Dispose()
         {
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveLayoutSink_SinkHelper)helper).m_dwCookie);
             System.GC.SuppressFinalize(this);
         }
     }

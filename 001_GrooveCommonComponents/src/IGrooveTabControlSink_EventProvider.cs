@@ -324,12 +324,12 @@ namespace GrooveCommonComponents
         }
 
         /// <summary>
-        /// Runs the base Finalize through reflection, then suppresses finalization; subscriptions
-        /// that are still active are not disconnected here.
+        /// Unadvises the subscriptions that are still active and releases the connection point, then
+        /// suppresses finalization.
         /// </summary>
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveTabControlSink_SinkHelper)helper).m_dwCookie);
             System.GC.SuppressFinalize(this);
         }
     }

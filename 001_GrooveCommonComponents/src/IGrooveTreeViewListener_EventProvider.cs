@@ -506,12 +506,12 @@ namespace GrooveCommonComponents
         }
 
         /// <summary>
-        /// Calls the inherited Finalize through reflection and then suppresses finalization so it
-        /// does not run a second time; active sinks are not unadvised here.
+        /// Unadvises the active sinks and releases the connection point, then suppresses
+        /// finalization.
         /// </summary>
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveTreeViewListener_SinkHelper)helper).m_dwCookie);
             System.GC.SuppressFinalize(this);
         }
     }

@@ -277,10 +277,7 @@ namespace GrooveCommonComponents
         // Clean up the connection
         public void Dispose()
         {
-            // Calls the Finalize inherited from object through reflection, so no per-event
-            // connection is unadvised here. Sinks stay connected until every handler is removed
-            // through the remove_ methods.
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveAdvancedButtonListener_SinkHelper)helper).m_dwCookie);
             System.GC.SuppressFinalize(this);
 
         }
@@ -560,9 +557,7 @@ namespace GrooveCommonComponents
         // Clean up the connection
         public void Dispose()
         {
-            // Reflection invokes object's Finalize, which this class does not override, so active
-            // subscriptions are not torn down by Dispose.
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveContactStoreContactListEngineSink_SinkHelper)helper).m_dwCookie);
             System.GC.SuppressFinalize(this);
 
         }
@@ -771,7 +766,7 @@ namespace GrooveCommonComponents
         // Clean up the connection
         public void Dispose()
         {
-            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+            lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveUICommandListener_SinkHelper)helper).m_dwCookie);
             System.GC.SuppressFinalize(this);
 
         }

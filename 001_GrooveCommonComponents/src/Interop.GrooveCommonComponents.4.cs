@@ -217,10 +217,7 @@ internal sealed partial class DGrooveUICommandContainerListener_EventProvider : 
 
   public void Dispose()
   {
-    // Calls the Finalize inherited from object by reflection, so Dispose runs whatever
-    // finalization the type has before suppressing the finalizer. No connection is unadvised here,
-    // so any sink helpers still listed stay advised after Dispose.
-    typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke((object) this, null);
+    lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveUICommandContainerListener_SinkHelper)helper).m_dwCookie);
     GC.SuppressFinalize((object) this);
   }
 }
@@ -593,9 +590,7 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
 
   public void Dispose()
   {
-    // Same reflective Finalize call as in the other providers. Listed sinks are not unadvised
-    // here.
-    typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke((object) this, null);
+    lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveTabControlSink_SinkHelper)helper).m_dwCookie);
     GC.SuppressFinalize((object) this);
   }
 }
@@ -711,7 +706,7 @@ internal sealed partial class DGrooveTimerEvents_EventProvider : DGrooveTimerEve
 
   public void Dispose()
   {
-    typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke((object) this, null);
+    lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveTimerEvents_SinkHelper)helper).m_dwCookie);
     GC.SuppressFinalize((object) this);
   }
 }

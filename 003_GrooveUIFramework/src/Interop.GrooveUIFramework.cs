@@ -263,10 +263,7 @@ namespace GrooveUIFramework
 
 		public void Dispose()
 		{
-			// Object.Finalize is protected, so it is reached through reflection with NonPublic
-			// binding flags. SuppressFinalize then keeps the garbage collector from finalizing
-			// this object again.
-			typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+			lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveWindowManagerListener_SinkHelper)helper).m_dwCookie);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -475,7 +472,7 @@ namespace GrooveUIFramework
 
 		public void Dispose()
 		{
-			typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+			lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveWindowManagerListener_SinkHelper)helper).m_dwCookie);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -833,7 +830,7 @@ namespace GrooveUIFramework
 
 		public void Dispose()
 		{
-			typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+			lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((IGrooveWindowListener_SinkHelper)helper).m_dwCookie);
 			GC.SuppressFinalize(this);
 		}
 	}
