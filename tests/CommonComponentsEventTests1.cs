@@ -8,7 +8,7 @@ using Xunit;
 
 namespace GrooveInterop.Tests
 {
-    // Jobs 1 to 8: each source of a part 001 component, fired through the project's own providers.
+    // Advanced button to image: each source of a GrooveCommonComponents component, fired through the project's own providers.
     public class CommonComponentsEventTests1
     {
         private sealed class Element : IGrooveElement { }

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace GrooveInterop.Tests
 {
-    // Jobs 9 to 16: each source of a part 001 component, fired through the project's own providers.
+    // Layouts to tab control: each source of a GrooveCommonComponents component, fired through the project's own providers.
     public class CommonComponentsEventTests2
     {
         [Fact]

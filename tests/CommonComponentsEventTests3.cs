@@ -8,7 +8,7 @@ using Xunit;
 
 namespace GrooveInterop.Tests
 {
-    // Jobs 17 to 23: each source of a part 001 component, fired through the project's own providers,
+    // Timer to view container: each source of a GrooveCommonComponents component, fired through the project's own providers,
     // and the rules that these providers implement in their own way.
     public class CommonComponentsEventTests3
     {

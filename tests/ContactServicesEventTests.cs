@@ -6,7 +6,7 @@ using Xunit;
 
 namespace GrooveInterop.Tests
 {
-    // Job 24: the contact store's sources, fired through part 002's own providers.
+    // The contact store's sources, fired through GrooveContactServices' own providers.
     public class ContactServicesEventTests
     {
         [Fact]
