@@ -22,7 +22,7 @@ namespace GrooveCommonComponents
             // FindConnectionPoint fails through a COM exception if the container has no connection
             // point for this IID. In that case no sink list is created.
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pConnectionPointRaw);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPointRaw;
+            m_ConnectionPoint = pConnectionPointRaw;
             // The list holds one sink helper per subscribed handler, in subscription order. Remove
             // methods scan it front to back.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -544,7 +544,7 @@ namespace GrooveCommonComponents
             // mismatch makes Advise reject the sink.
             System.Guid riid = new System.Guid((System.Byte[])(new System.Byte[] { (System.Byte)178, (System.Byte)170, (System.Byte)240, (System.Byte)68, (System.Byte)156, (System.Byte)180, (System.Byte)145, (System.Byte)67, (System.Byte)134, (System.Byte)247, (System.Byte)241, (System.Byte)146, (System.Byte)176, (System.Byte)142, (System.Byte)173, (System.Byte)59 }));
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pConnectionPointRaw);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPointRaw;
+            m_ConnectionPoint = pConnectionPointRaw;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         /// <summary>

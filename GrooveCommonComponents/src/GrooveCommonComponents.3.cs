@@ -15,7 +15,7 @@ namespace GrooveCommonComponents
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out obj);
             // FindConnectionPoint reports failure through an exception, so when Init returns
             // normally, m_ConnectionPoint is set for the Advise that follows.
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) obj;
+            m_ConnectionPoint = obj;
             // A fresh list is created only here, when the connection point is first obtained or
             // obtained again after the last handler was removed.
             m_aEventSinkHelpers = new ArrayList();
@@ -252,7 +252,7 @@ namespace GrooveCommonComponents
             // the container does not offer it.
             System.Guid tmpguid = new System.Guid(0x22cb8694,0x7873,0x11d4,0xbd,0xff,0x00,0x50,0xda,0xcd,0x20,0x17);
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out obj);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) obj;
+            m_ConnectionPoint = obj;
             m_aEventSinkHelpers = new ArrayList();
         }
         /// <summary>Adds a new event handler</summary>
@@ -412,7 +412,7 @@ namespace GrooveCommonComponents
             // This GUID selects the list view sink source interface on the container.
             System.Guid tmpguid = new System.Guid(0x724ae7bb,0xe694,0x4c98,0xa2,0x0a,0x54,0xbe,0x58,0x77,0xaa,0x00);
             m_ConnectionPointContainer.FindConnectionPoint(ref tmpguid, out obj);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) obj;
+            m_ConnectionPoint = obj;
             m_aEventSinkHelpers = new ArrayList();
         }
         /// <summary>Adds a new event handler</summary>

@@ -29,7 +29,7 @@ namespace GrooveCommonComponents
 			// This lookup runs only on the first add, or on the first add after the last handler
 			// was removed. A construction therefore never touches the connection point.
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			// The helper list is created together with the connection point and dropped together
 			// with it. A null list therefore means there are no subscriptions and no open
 			// connection point.
@@ -664,7 +664,7 @@ namespace GrooveCommonComponents
 			// find its connection point.
 			Guid tmpGUID = new Guid(new byte[] { 0x26, 0xfc, 0xa7, 0xc3, 0x8b, 0xfa, 0xd3, 0x11, 0x94, 0xeb, 0x00, 0x50, 0xda, 0xd8, 0x81, 0xe4 });
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 			return;
 		}
@@ -879,7 +879,7 @@ namespace GrooveCommonComponents
 			// FindConnectionPoint.
 			Guid tmpGUID = new Guid(new byte[] { 0xe2, 0x0b, 0x22, 0x10, 0x81, 0x01, 0xd3, 0x11, 0xa5, 0xf3, 0x00, 0x10, 0x5a, 0x0d, 0x05, 0x8f });
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 			return;
 		}
@@ -1014,7 +1014,7 @@ namespace GrooveCommonComponents
 			// its connection point.
 			Guid tmpGUID = new Guid(new byte[] { 0x71, 0x01, 0x9f, 0x8f, 0xd2, 0xbe, 0xd3, 0x11, 0x80, 0xa7, 0x00, 0x50, 0x04, 0xd3, 0x8c, 0xa2 });
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out pCP);
-			m_ConnectionPoint = (IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new ArrayList();
 			return;
 		}

@@ -30,7 +30,7 @@ namespace GrooveCommonComponents
             // If the container does not expose this interface, FindConnectionPoint fails and the
             // add that called Init throws before anything is stored.
             m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             // The helper list is created together with the connection point, so the two are either
             // both set or both null after a last removal.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -421,7 +421,7 @@ namespace GrooveCommonComponents
             // the interface DGrooveStaticSink_SinkHelper implements.
             Guid tempGuid = new Guid(new Byte[] { 18, 73, 242, 99, 213, 245, 211, 17, 129, 136, 0, 80, 218, 95, 8, 41 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -636,7 +636,7 @@ namespace GrooveCommonComponents
             // match the interface this helper type implements.
             Guid tempGuid = new Guid(new Byte[] { 130, 225, 91, 201, 142, 61, 213, 17, 184, 239, 0, 80, 218, 205, 31, 117 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -793,7 +793,7 @@ namespace GrooveCommonComponents
             // match IGrooveUICommandContainerListener2.
             Guid tempGuid = new Guid(new Byte[] { 132, 10, 128, 198, 61, 135, 181, 65, 163, 217, 104, 54, 253, 185, 30, 125 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -45,7 +45,7 @@ namespace GrooveCommonComponents
             // interop. The exception leaves Init before m_aEventSinkHelpers is created, so
             // m_ConnectionPoint stays null and the next add tries again.
             m_ConnectionPointContainer.FindConnectionPoint(ref (IID), out (pCP));
-            m_ConnectionPoint = (IConnectionPoint) pCP;
+            m_ConnectionPoint = pCP;
             // A new list is made every time Init runs. Init runs only while m_ConnectionPoint is
             // null, and by then the previous list is already empty or null.
             m_aEventSinkHelpers = new ArrayList();
@@ -124,7 +124,7 @@ namespace GrooveCommonComponents
                         // Delegate.Equals compares targets and methods, not references, so an
                         // equal delegate built anew still matches. Helpers created for other
                         // events of this interface have this field null and are skipped.
-                        if ((null != EventSinkHelper.m_OnMultipleContactsAddedDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnMultipleContactsAddedDelegate.Equals((object) value))))
+                        if ((null != EventSinkHelper.m_OnMultipleContactsAddedDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnMultipleContactsAddedDelegate.Equals(value))))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the list no longer holds it, yet the connection point still calls
@@ -213,7 +213,7 @@ namespace GrooveCommonComponents
                     for (iCount = 0; iCount < iSize; iCount++)
                     {
                         EventSinkHelper = ((DGrooveContactStoreContactListEngineSink_SinkHelper)(m_aEventSinkHelpers[iCount]));
-                        if ((null != EventSinkHelper.m_OnMultipleContactsDeletedDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnMultipleContactsDeletedDelegate.Equals((object) value))))
+                        if ((null != EventSinkHelper.m_OnMultipleContactsDeletedDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnMultipleContactsDeletedDelegate.Equals(value))))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the connection point still references a helper the list no longer
@@ -294,7 +294,7 @@ namespace GrooveCommonComponents
                     for (iCount = 0; iCount < iSize; iCount++)
                     {
                         EventSinkHelper = ((DGrooveContactStoreContactListEngineSink_SinkHelper)(m_aEventSinkHelpers[iCount]));
-                        if ((null != EventSinkHelper.m_OnContactChangedDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnContactChangedDelegate.Equals((object) value))))
+                        if ((null != EventSinkHelper.m_OnContactChangedDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnContactChangedDelegate.Equals(value))))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the connection point still references a helper the list no longer
@@ -484,7 +484,7 @@ namespace GrooveCommonComponents
             // If this IID is not supported, the call throws before the list is created, and
             // m_ConnectionPoint stays null.
             m_ConnectionPointContainer.FindConnectionPoint(ref (IID), out (pCP));
-            m_ConnectionPoint = (IConnectionPoint) pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -546,7 +546,7 @@ namespace GrooveCommonComponents
                         EventSinkHelper = ((DGrooveComboBoxSink_SinkHelper)(m_aEventSinkHelpers[iCount]));
                         // Helpers added for other combo box events have this field null, so they
                         // never match here.
-                        if ((null != EventSinkHelper.m_OnSelectionChangeDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnSelectionChangeDelegate.Equals((object) value))))
+                        if ((null != EventSinkHelper.m_OnSelectionChangeDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnSelectionChangeDelegate.Equals(value))))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the two go out of step.
@@ -624,7 +624,7 @@ namespace GrooveCommonComponents
                     for (iCount = 0; iCount < iSize; iCount++)
                     {
                         EventSinkHelper = ((DGrooveComboBoxSink_SinkHelper)(m_aEventSinkHelpers[iCount]));
-                        if ((null != EventSinkHelper.m_OnDropDownDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnDropDownDelegate.Equals((object) value))))
+                        if ((null != EventSinkHelper.m_OnDropDownDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnDropDownDelegate.Equals(value))))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the two go out of step.
@@ -701,7 +701,7 @@ namespace GrooveCommonComponents
                     for (iCount = 0; iCount < iSize; iCount++)
                     {
                         EventSinkHelper = ((DGrooveComboBoxSink_SinkHelper)(m_aEventSinkHelpers[iCount]));
-                        if ((null != EventSinkHelper.m_OnComboBoxCloseUpDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnComboBoxCloseUpDelegate.Equals((object) value))))
+                        if ((null != EventSinkHelper.m_OnComboBoxCloseUpDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnComboBoxCloseUpDelegate.Equals(value))))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the two go out of step.
@@ -778,7 +778,7 @@ namespace GrooveCommonComponents
                     for (iCount = 0; iCount < iSize; iCount++)
                     {
                         EventSinkHelper = ((DGrooveComboBoxSink_SinkHelper)(m_aEventSinkHelpers[iCount]));
-                        if ((null != EventSinkHelper.m_OnComboBoxEditChangeDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnComboBoxEditChangeDelegate.Equals((object) value))))
+                        if ((null != EventSinkHelper.m_OnComboBoxEditChangeDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnComboBoxEditChangeDelegate.Equals(value))))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the two go out of step.
@@ -855,7 +855,7 @@ namespace GrooveCommonComponents
                     for (iCount = 0; iCount < iSize; iCount++)
                     {
                         EventSinkHelper = ((DGrooveComboBoxSink_SinkHelper)(m_aEventSinkHelpers[iCount]));
-                        if ((null != EventSinkHelper.m_OnComboBoxSetFocusDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnComboBoxSetFocusDelegate.Equals((object) value))))
+                        if ((null != EventSinkHelper.m_OnComboBoxSetFocusDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnComboBoxSetFocusDelegate.Equals(value))))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the two go out of step.
@@ -932,7 +932,7 @@ namespace GrooveCommonComponents
                     for (iCount = 0; iCount < iSize; iCount++)
                     {
                         EventSinkHelper = ((DGrooveComboBoxSink_SinkHelper)(m_aEventSinkHelpers[iCount]));
-                        if ((null != EventSinkHelper.m_OnComboBoxKillFocusDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnComboBoxKillFocusDelegate.Equals((object) value))))
+                        if ((null != EventSinkHelper.m_OnComboBoxKillFocusDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnComboBoxKillFocusDelegate.Equals(value))))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the two go out of step.

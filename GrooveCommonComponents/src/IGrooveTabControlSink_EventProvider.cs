@@ -35,7 +35,7 @@ namespace GrooveCommonComponents
             Guid g = new Guid(new byte[] { 0xf7, 0xc0, 0xf5, 0x6e, 0x54, 0x23, 0x3e, 0x4b, 0xa4, 0x6b, 0xde, 0xed, 0x8a,
             0x55, 0x86, 0x4b });
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -35,7 +35,7 @@ namespace GrooveCommonComponents
             // it must match the id the component exposes or the lookup fails.
             Guid g = new Guid(new byte[] { 0x61, 0x77, 0xda, 0x8d, 0xac, 0x3d, 0xd5, 0x11, 0xbe, 0x23, 0x0, 0x50, 0xda, 0xcd, 0x20, 0x17 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -14,7 +14,7 @@ namespace GrooveCommonComponents
             System.Guid tmp2;
             tmp2 = new System.Guid(new byte[] { 0x5c, 0x29, 0x96, 0xfb, 0x1, 0xb1, 0x79, 0x4e, 0xad, 0xfc, 0x5d, 0x6f, 0x5e, 0x72, 0x94, 0xf8 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // The helper list is created alongside the connection point and is nulled with it, so
             // both are either set or null together.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -362,7 +362,7 @@ namespace GrooveCommonComponents
             System.Guid tmp2;
             tmp2 = new System.Guid(new byte[] { 0x66, 0x4c, 0xcb, 0x8e, 0xd7, 0xf7, 0xd4, 0x11, 0xb8, 0xe9, 0x0, 0x50, 0xda, 0xcd, 0x1f, 0x75 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         # endregion
@@ -626,7 +626,7 @@ namespace GrooveCommonComponents
             System.Guid tmp2;
             tmp2 = new System.Guid(new byte[] { 0x9a, 0x4b, 0xdf, 0x6e, 0x9a, 0x9a, 0x3e, 0x44, 0x8d, 0x1c, 0xd9, 0x34, 0xc4, 0xc1, 0xcc, 0x25 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         # endregion

@@ -18,7 +18,7 @@ namespace GrooveCommonComponents {
             Guid g;
             g = new Guid(new byte[] { 0x11, 0x81, 0xe4, 0x3d, 0x01, 0xfa, 0xd3, 0x11, 0xbd, 0xe3, 0x00, 0x50, 0xda, 0xcd, 0x20, 0x17 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -314,7 +314,7 @@ namespace GrooveCommonComponents {
             Guid g;
             g = new Guid(new byte[] { 0x72, 0x25, 0x44, 0x14, 0x92, 0x22, 0xd4, 0x11, 0x81, 0x8d, 0x00, 0x50, 0xda, 0x5f, 0x08, 0x29 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            m_ConnectionPoint = (IConnectionPoint)pCP;
+            m_ConnectionPoint = pCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

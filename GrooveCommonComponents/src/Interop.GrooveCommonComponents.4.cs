@@ -33,7 +33,7 @@ internal sealed partial class DGrooveUICommandContainerListener_EventProvider : 
     // FindConnectionPoint throws if the container has no point for this sink id. m_ConnectionPoint
     // then stays null and the list is not created, so the next add retries the lookup.
     this.m_ConnectionPointContainer.FindConnectionPoint(ref sinkId, out recConnectionPoint);
-    this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) recConnectionPoint;
+    this.m_ConnectionPoint = recConnectionPoint;
     this.m_aEventSinkHelpers = new ArrayList();
   }
 
@@ -41,7 +41,7 @@ internal sealed partial class DGrooveUICommandContainerListener_EventProvider : 
   {
     // Every add and remove locks on this instance, so the helper list and the connection point
     // change together under one lock.
-    Monitor.Enter((object) this);
+    Monitor.Enter(this);
     try
     {
       // Init runs lazily on the first add, and again after the last remove has released the
@@ -53,20 +53,20 @@ internal sealed partial class DGrooveUICommandContainerListener_EventProvider : 
       // Advise runs before the cookie and delegate are stored. If Advise throws, the helper is
       // never listed and nothing is left to unadvise. A callback arriving before line 37 finds a
       // null delegate, and the helper ignores it.
-      this.m_ConnectionPoint.Advise((object) listener_SinkHelper, out pdwCookie);
+      this.m_ConnectionPoint.Advise(listener_SinkHelper, out pdwCookie);
       listener_SinkHelper.m_dwCookie = pdwCookie;
       listener_SinkHelper.m_OnCommandDelegate = dEvent;
-      this.m_aEventSinkHelpers.Add((object) listener_SinkHelper);
+      this.m_aEventSinkHelpers.Add(listener_SinkHelper);
     }
     finally
     {
-      Monitor.Exit((object) this);
+      Monitor.Exit(this);
     }
   }
 
   public void remove_OnCommand(DGrooveUICommandContainerListener_OnCommandEventHandler dEvent)
   {
-    Monitor.Enter((object) this);
+    Monitor.Enter(this);
     try
     {
       // A null list means no add has succeeded since construction or since the last remove, so
@@ -79,7 +79,7 @@ internal sealed partial class DGrooveUICommandContainerListener_EventProvider : 
         DGrooveUICommandContainerListener_SinkHelper listener_SinkHelper = (DGrooveUICommandContainerListener_SinkHelper) this.m_aEventSinkHelpers[index];
         // Each helper holds one delegate kind, so helpers made by other add methods have null in
         // this field and are skipped.
-        if (listener_SinkHelper.m_OnCommandDelegate != null && listener_SinkHelper.m_OnCommandDelegate.Equals((object) dEvent))
+        if (listener_SinkHelper.m_OnCommandDelegate != null && listener_SinkHelper.m_OnCommandDelegate.Equals(dEvent))
         {
           // Only the first helper whose delegate equals dEvent is removed. A handler added twice
           // has two helpers, so it takes two removes to detach it fully.
@@ -92,8 +92,8 @@ internal sealed partial class DGrooveUICommandContainerListener_EventProvider : 
             break;
           // Releasing the RCW and nulling m_ConnectionPoint makes the next add call Init again,
           // which looks up a fresh connection point and starts an empty list.
-          Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-          this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+          Marshal.ReleaseComObject(this.m_ConnectionPoint);
+          this.m_ConnectionPoint = null;
           // With the list null, later remove calls return at once instead of touching a released
           // connection point.
           this.m_aEventSinkHelpers = (ArrayList) null;
@@ -103,33 +103,33 @@ internal sealed partial class DGrooveUICommandContainerListener_EventProvider : 
     }
     finally
     {
-      Monitor.Exit((object) this);
+      Monitor.Exit(this);
     }
   }
 
   public void add_OnUpdateCommandState(DGrooveUICommandContainerListener_OnUpdateCommandStateEventHandler dEvent)
   {
-    Monitor.Enter((object) this);
+    Monitor.Enter(this);
     try
     {
       if (this.m_ConnectionPoint == null)
         this.Init();
       DGrooveUICommandContainerListener_SinkHelper listener_SinkHelper = new DGrooveUICommandContainerListener_SinkHelper();
       int pdwCookie = 0;
-      this.m_ConnectionPoint.Advise((object) listener_SinkHelper, out pdwCookie);
+      this.m_ConnectionPoint.Advise(listener_SinkHelper, out pdwCookie);
       listener_SinkHelper.m_dwCookie = pdwCookie;
       listener_SinkHelper.m_OnUpdateCommandStateDelegate = dEvent;
-      this.m_aEventSinkHelpers.Add((object) listener_SinkHelper);
+      this.m_aEventSinkHelpers.Add(listener_SinkHelper);
     }
     finally
     {
-      Monitor.Exit((object) this);
+      Monitor.Exit(this);
     }
   }
 
   public void remove_OnUpdateCommandState(DGrooveUICommandContainerListener_OnUpdateCommandStateEventHandler dEvent)
   {
-    Monitor.Enter((object) this);
+    Monitor.Enter(this);
     try
     {
       if (this.m_aEventSinkHelpers == null)
@@ -138,14 +138,14 @@ internal sealed partial class DGrooveUICommandContainerListener_EventProvider : 
       for (int index = 0; index < count; ++index)
       {
         DGrooveUICommandContainerListener_SinkHelper listener_SinkHelper = (DGrooveUICommandContainerListener_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (listener_SinkHelper.m_OnUpdateCommandStateDelegate != null && listener_SinkHelper.m_OnUpdateCommandStateDelegate.Equals((object) dEvent))
+        if (listener_SinkHelper.m_OnUpdateCommandStateDelegate != null && listener_SinkHelper.m_OnUpdateCommandStateDelegate.Equals(dEvent))
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(listener_SinkHelper.m_dwCookie);
           if (count > 1)
             break;
-          Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-          this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+          Marshal.ReleaseComObject(this.m_ConnectionPoint);
+          this.m_ConnectionPoint = null;
           this.m_aEventSinkHelpers = (ArrayList) null;
           break;
         }
@@ -153,33 +153,33 @@ internal sealed partial class DGrooveUICommandContainerListener_EventProvider : 
     }
     finally
     {
-      Monitor.Exit((object) this);
+      Monitor.Exit(this);
     }
   }
 
   public void add_OnUpdateContainerState(DGrooveUICommandContainerListener_OnUpdateContainerStateEventHandler dEvent)
   {
-    Monitor.Enter((object) this);
+    Monitor.Enter(this);
     try
     {
       if (this.m_ConnectionPoint == null)
         this.Init();
       DGrooveUICommandContainerListener_SinkHelper listener_SinkHelper = new DGrooveUICommandContainerListener_SinkHelper();
       int pdwCookie = 0;
-      this.m_ConnectionPoint.Advise((object) listener_SinkHelper, out pdwCookie);
+      this.m_ConnectionPoint.Advise(listener_SinkHelper, out pdwCookie);
       listener_SinkHelper.m_dwCookie = pdwCookie;
       listener_SinkHelper.m_OnUpdateContainerStateDelegate = dEvent;
-      this.m_aEventSinkHelpers.Add((object) listener_SinkHelper);
+      this.m_aEventSinkHelpers.Add(listener_SinkHelper);
     }
     finally
     {
-      Monitor.Exit((object) this);
+      Monitor.Exit(this);
     }
   }
 
   public void remove_OnUpdateContainerState(DGrooveUICommandContainerListener_OnUpdateContainerStateEventHandler dEvent)
   {
-    Monitor.Enter((object) this);
+    Monitor.Enter(this);
     try
     {
       if (this.m_aEventSinkHelpers == null)
@@ -188,14 +188,14 @@ internal sealed partial class DGrooveUICommandContainerListener_EventProvider : 
       for (int index = 0; index < count; ++index)
       {
         DGrooveUICommandContainerListener_SinkHelper listener_SinkHelper = (DGrooveUICommandContainerListener_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (listener_SinkHelper.m_OnUpdateContainerStateDelegate != null && listener_SinkHelper.m_OnUpdateContainerStateDelegate.Equals((object) dEvent))
+        if (listener_SinkHelper.m_OnUpdateContainerStateDelegate != null && listener_SinkHelper.m_OnUpdateContainerStateDelegate.Equals(dEvent))
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(listener_SinkHelper.m_dwCookie);
           if (count > 1)
             break;
-          Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-          this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+          Marshal.ReleaseComObject(this.m_ConnectionPoint);
+          this.m_ConnectionPoint = null;
           this.m_aEventSinkHelpers = (ArrayList) null;
           break;
         }
@@ -203,7 +203,7 @@ internal sealed partial class DGrooveUICommandContainerListener_EventProvider : 
     }
     finally
     {
-      Monitor.Exit((object) this);
+      Monitor.Exit(this);
     }
   }
 
@@ -218,7 +218,7 @@ internal sealed partial class DGrooveUICommandContainerListener_EventProvider : 
   public void Dispose()
   {
     lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveUICommandContainerListener_SinkHelper)helper).m_dwCookie);
-    GC.SuppressFinalize((object) this);
+    GC.SuppressFinalize(this);
   }
 }
 
@@ -325,33 +325,33 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
     // Throws if the container has no connection point for this id. State is then left as before,
     // so a later add tries the lookup again.
     this.m_ConnectionPointContainer.FindConnectionPoint(ref sinkId, out recConnectionPoint);
-    this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) recConnectionPoint;
+    this.m_ConnectionPoint = recConnectionPoint;
     this.m_aEventSinkHelpers = new ArrayList();
   }
 
   public void add_OnSelectionChanged(DGrooveTabControlSink_OnSelectionChangedEventHandler dEvent)
   {
-    Monitor.Enter((object) this);
+    Monitor.Enter(this);
     try
     {
       if (this.m_ConnectionPoint == null)
         this.Init();
       DGrooveTabControlSink_SinkHelper controlSink_SinkHelper = new DGrooveTabControlSink_SinkHelper();
       int pdwCookie = 0;
-      this.m_ConnectionPoint.Advise((object) controlSink_SinkHelper, out pdwCookie);
+      this.m_ConnectionPoint.Advise(controlSink_SinkHelper, out pdwCookie);
       controlSink_SinkHelper.m_dwCookie = pdwCookie;
       controlSink_SinkHelper.m_OnSelectionChangedDelegate = dEvent;
-      this.m_aEventSinkHelpers.Add((object) controlSink_SinkHelper);
+      this.m_aEventSinkHelpers.Add(controlSink_SinkHelper);
     }
     finally
     {
-      Monitor.Exit((object) this);
+      Monitor.Exit(this);
     }
   }
 
   public void remove_OnSelectionChanged(DGrooveTabControlSink_OnSelectionChangedEventHandler dEvent)
   {
-    Monitor.Enter((object) this);
+    Monitor.Enter(this);
     try
     {
       if (this.m_aEventSinkHelpers == null)
@@ -360,7 +360,7 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
       for (int index = 0; index < count; ++index)
       {
         DGrooveTabControlSink_SinkHelper controlSink_SinkHelper = (DGrooveTabControlSink_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (controlSink_SinkHelper.m_OnSelectionChangedDelegate != null && controlSink_SinkHelper.m_OnSelectionChangedDelegate.Equals((object) dEvent))
+        if (controlSink_SinkHelper.m_OnSelectionChangedDelegate != null && controlSink_SinkHelper.m_OnSelectionChangedDelegate.Equals(dEvent))
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(controlSink_SinkHelper.m_dwCookie);
@@ -370,8 +370,8 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
             break;
           // This was the last listener. Releasing the point and nulling both fields returns the
           // provider to its initial, lazily initialised state.
-          Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-          this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+          Marshal.ReleaseComObject(this.m_ConnectionPoint);
+          this.m_ConnectionPoint = null;
           this.m_aEventSinkHelpers = (ArrayList) null;
           break;
         }
@@ -379,33 +379,33 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
     }
     finally
     {
-      Monitor.Exit((object) this);
+      Monitor.Exit(this);
     }
   }
 
   public void add_OnInitTooltip(DGrooveTabControlSink_OnInitTooltipEventHandler dEvent)
   {
-    Monitor.Enter((object) this);
+    Monitor.Enter(this);
     try
     {
       if (this.m_ConnectionPoint == null)
         this.Init();
       DGrooveTabControlSink_SinkHelper controlSink_SinkHelper = new DGrooveTabControlSink_SinkHelper();
       int pdwCookie = 0;
-      this.m_ConnectionPoint.Advise((object) controlSink_SinkHelper, out pdwCookie);
+      this.m_ConnectionPoint.Advise(controlSink_SinkHelper, out pdwCookie);
       controlSink_SinkHelper.m_dwCookie = pdwCookie;
       controlSink_SinkHelper.m_OnInitTooltipDelegate = dEvent;
-      this.m_aEventSinkHelpers.Add((object) controlSink_SinkHelper);
+      this.m_aEventSinkHelpers.Add(controlSink_SinkHelper);
     }
     finally
     {
-      Monitor.Exit((object) this);
+      Monitor.Exit(this);
     }
   }
 
   public void remove_OnInitTooltip(DGrooveTabControlSink_OnInitTooltipEventHandler dEvent)
   {
-    Monitor.Enter((object) this);
+    Monitor.Enter(this);
     try
     {
       if (this.m_aEventSinkHelpers == null)
@@ -414,14 +414,14 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
       for (int index = 0; index < count; ++index)
       {
         DGrooveTabControlSink_SinkHelper controlSink_SinkHelper = (DGrooveTabControlSink_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (controlSink_SinkHelper.m_OnInitTooltipDelegate != null && controlSink_SinkHelper.m_OnInitTooltipDelegate.Equals((object) dEvent))
+        if (controlSink_SinkHelper.m_OnInitTooltipDelegate != null && controlSink_SinkHelper.m_OnInitTooltipDelegate.Equals(dEvent))
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(controlSink_SinkHelper.m_dwCookie);
           if (count > 1)
             break;
-          Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-          this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+          Marshal.ReleaseComObject(this.m_ConnectionPoint);
+          this.m_ConnectionPoint = null;
           this.m_aEventSinkHelpers = (ArrayList) null;
           break;
         }
@@ -429,33 +429,33 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
     }
     finally
     {
-      Monitor.Exit((object) this);
+      Monitor.Exit(this);
     }
   }
 
   public void add_OnLClick(DGrooveTabControlSink_OnLClickEventHandler dEvent)
   {
-    Monitor.Enter((object) this);
+    Monitor.Enter(this);
     try
     {
       if (this.m_ConnectionPoint == null)
         this.Init();
       DGrooveTabControlSink_SinkHelper controlSink_SinkHelper = new DGrooveTabControlSink_SinkHelper();
       int pdwCookie = 0;
-      this.m_ConnectionPoint.Advise((object) controlSink_SinkHelper, out pdwCookie);
+      this.m_ConnectionPoint.Advise(controlSink_SinkHelper, out pdwCookie);
       controlSink_SinkHelper.m_dwCookie = pdwCookie;
       controlSink_SinkHelper.m_OnLClickDelegate = dEvent;
-      this.m_aEventSinkHelpers.Add((object) controlSink_SinkHelper);
+      this.m_aEventSinkHelpers.Add(controlSink_SinkHelper);
     }
     finally
     {
-      Monitor.Exit((object) this);
+      Monitor.Exit(this);
     }
   }
 
   public void remove_OnLClick(DGrooveTabControlSink_OnLClickEventHandler dEvent)
   {
-    Monitor.Enter((object) this);
+    Monitor.Enter(this);
     try
     {
       if (this.m_aEventSinkHelpers == null)
@@ -464,14 +464,14 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
       for (int index = 0; index < count; ++index)
       {
         DGrooveTabControlSink_SinkHelper controlSink_SinkHelper = (DGrooveTabControlSink_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (controlSink_SinkHelper.m_OnLClickDelegate != null && controlSink_SinkHelper.m_OnLClickDelegate.Equals((object) dEvent))
+        if (controlSink_SinkHelper.m_OnLClickDelegate != null && controlSink_SinkHelper.m_OnLClickDelegate.Equals(dEvent))
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(controlSink_SinkHelper.m_dwCookie);
           if (count > 1)
             break;
-          Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-          this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+          Marshal.ReleaseComObject(this.m_ConnectionPoint);
+          this.m_ConnectionPoint = null;
           this.m_aEventSinkHelpers = (ArrayList) null;
           break;
         }
@@ -479,33 +479,33 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
     }
     finally
     {
-      Monitor.Exit((object) this);
+      Monitor.Exit(this);
     }
   }
 
   public void add_OnRClick(DGrooveTabControlSink_OnRClickEventHandler dEvent)
   {
-    Monitor.Enter((object) this);
+    Monitor.Enter(this);
     try
     {
       if (this.m_ConnectionPoint == null)
         this.Init();
       DGrooveTabControlSink_SinkHelper controlSink_SinkHelper = new DGrooveTabControlSink_SinkHelper();
       int pdwCookie = 0;
-      this.m_ConnectionPoint.Advise((object) controlSink_SinkHelper, out pdwCookie);
+      this.m_ConnectionPoint.Advise(controlSink_SinkHelper, out pdwCookie);
       controlSink_SinkHelper.m_dwCookie = pdwCookie;
       controlSink_SinkHelper.m_OnRClickDelegate = dEvent;
-      this.m_aEventSinkHelpers.Add((object) controlSink_SinkHelper);
+      this.m_aEventSinkHelpers.Add(controlSink_SinkHelper);
     }
     finally
     {
-      Monitor.Exit((object) this);
+      Monitor.Exit(this);
     }
   }
 
   public void remove_OnRClick(DGrooveTabControlSink_OnRClickEventHandler dEvent)
   {
-    Monitor.Enter((object) this);
+    Monitor.Enter(this);
     try
     {
       if (this.m_aEventSinkHelpers == null)
@@ -514,14 +514,14 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
       for (int index = 0; index < count; ++index)
       {
         DGrooveTabControlSink_SinkHelper controlSink_SinkHelper = (DGrooveTabControlSink_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (controlSink_SinkHelper.m_OnRClickDelegate != null && controlSink_SinkHelper.m_OnRClickDelegate.Equals((object) dEvent))
+        if (controlSink_SinkHelper.m_OnRClickDelegate != null && controlSink_SinkHelper.m_OnRClickDelegate.Equals(dEvent))
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(controlSink_SinkHelper.m_dwCookie);
           if (count > 1)
             break;
-          Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-          this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+          Marshal.ReleaseComObject(this.m_ConnectionPoint);
+          this.m_ConnectionPoint = null;
           this.m_aEventSinkHelpers = (ArrayList) null;
           break;
         }
@@ -529,33 +529,33 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
     }
     finally
     {
-      Monitor.Exit((object) this);
+      Monitor.Exit(this);
     }
   }
 
   public void add_OnTabOrderChange(DGrooveTabControlSink_OnTabOrderChangeEventHandler dEvent)
   {
-    Monitor.Enter((object) this);
+    Monitor.Enter(this);
     try
     {
       if (this.m_ConnectionPoint == null)
         this.Init();
       DGrooveTabControlSink_SinkHelper controlSink_SinkHelper = new DGrooveTabControlSink_SinkHelper();
       int pdwCookie = 0;
-      this.m_ConnectionPoint.Advise((object) controlSink_SinkHelper, out pdwCookie);
+      this.m_ConnectionPoint.Advise(controlSink_SinkHelper, out pdwCookie);
       controlSink_SinkHelper.m_dwCookie = pdwCookie;
       controlSink_SinkHelper.m_OnTabOrderChangeDelegate = dEvent;
-      this.m_aEventSinkHelpers.Add((object) controlSink_SinkHelper);
+      this.m_aEventSinkHelpers.Add(controlSink_SinkHelper);
     }
     finally
     {
-      Monitor.Exit((object) this);
+      Monitor.Exit(this);
     }
   }
 
   public void remove_OnTabOrderChange(DGrooveTabControlSink_OnTabOrderChangeEventHandler dEvent)
   {
-    Monitor.Enter((object) this);
+    Monitor.Enter(this);
     try
     {
       if (this.m_aEventSinkHelpers == null)
@@ -564,14 +564,14 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
       for (int index = 0; index < count; ++index)
       {
         DGrooveTabControlSink_SinkHelper controlSink_SinkHelper = (DGrooveTabControlSink_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (controlSink_SinkHelper.m_OnTabOrderChangeDelegate != null && controlSink_SinkHelper.m_OnTabOrderChangeDelegate.Equals((object) dEvent))
+        if (controlSink_SinkHelper.m_OnTabOrderChangeDelegate != null && controlSink_SinkHelper.m_OnTabOrderChangeDelegate.Equals(dEvent))
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(controlSink_SinkHelper.m_dwCookie);
           if (count > 1)
             break;
-          Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-          this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+          Marshal.ReleaseComObject(this.m_ConnectionPoint);
+          this.m_ConnectionPoint = null;
           this.m_aEventSinkHelpers = (ArrayList) null;
           break;
         }
@@ -579,7 +579,7 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
     }
     finally
     {
-      Monitor.Exit((object) this);
+      Monitor.Exit(this);
     }
   }
 
@@ -591,7 +591,7 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
   public void Dispose()
   {
     lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveTabControlSink_SinkHelper)helper).m_dwCookie);
-    GC.SuppressFinalize((object) this);
+    GC.SuppressFinalize(this);
   }
 }
 
@@ -642,13 +642,13 @@ internal sealed partial class DGrooveTimerEvents_EventProvider : DGrooveTimerEve
     Guid sinkId = new Guid(new byte[] {(byte)18, (byte)252, (byte)167, (byte)195, (byte)139, (byte)250, (byte)211, (byte)17, (byte)148, (byte)235, (byte)0, (byte)80, (byte)218, (byte)216, (byte)129, (byte)228});
     // A failed lookup throws before any field changes, so the provider stays uninitialised.
     this.m_ConnectionPointContainer.FindConnectionPoint(ref sinkId, out recConnectionPoint);
-    this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) recConnectionPoint;
+    this.m_ConnectionPoint = recConnectionPoint;
     this.m_aEventSinkHelpers = new ArrayList();
   }
 
   public void add_OnTimer(DGrooveTimerEvents_OnTimerEventHandler dEvent)
   {
-    Monitor.Enter((object) this);
+    Monitor.Enter(this);
     try
     {
       if (this.m_ConnectionPoint == null)
@@ -656,20 +656,20 @@ internal sealed partial class DGrooveTimerEvents_EventProvider : DGrooveTimerEve
       DGrooveTimerEvents_SinkHelper timerEvents_SinkHelper = new DGrooveTimerEvents_SinkHelper();
       int pdwCookie = 0;
       // Advise comes before the delegate and cookie are stored. On failure no helper is listed.
-      this.m_ConnectionPoint.Advise((object) timerEvents_SinkHelper, out pdwCookie);
+      this.m_ConnectionPoint.Advise(timerEvents_SinkHelper, out pdwCookie);
       timerEvents_SinkHelper.m_dwCookie = pdwCookie;
       timerEvents_SinkHelper.m_OnTimerDelegate = dEvent;
-      this.m_aEventSinkHelpers.Add((object) timerEvents_SinkHelper);
+      this.m_aEventSinkHelpers.Add(timerEvents_SinkHelper);
     }
     finally
     {
-      Monitor.Exit((object) this);
+      Monitor.Exit(this);
     }
   }
 
   public void remove_OnTimer(DGrooveTimerEvents_OnTimerEventHandler dEvent)
   {
-    Monitor.Enter((object) this);
+    Monitor.Enter(this);
     try
     {
       if (this.m_aEventSinkHelpers == null)
@@ -678,7 +678,7 @@ internal sealed partial class DGrooveTimerEvents_EventProvider : DGrooveTimerEve
       for (int index = 0; index < count; ++index)
       {
         DGrooveTimerEvents_SinkHelper timerEvents_SinkHelper = (DGrooveTimerEvents_SinkHelper) this.m_aEventSinkHelpers[index];
-        if (timerEvents_SinkHelper.m_OnTimerDelegate != null && timerEvents_SinkHelper.m_OnTimerDelegate.Equals((object) dEvent))
+        if (timerEvents_SinkHelper.m_OnTimerDelegate != null && timerEvents_SinkHelper.m_OnTimerDelegate.Equals(dEvent))
         {
           this.m_aEventSinkHelpers.RemoveAt(index);
           this.m_ConnectionPoint.Unadvise(timerEvents_SinkHelper.m_dwCookie);
@@ -686,8 +686,8 @@ internal sealed partial class DGrooveTimerEvents_EventProvider : DGrooveTimerEve
           // point can be released.
           if (count > 1)
             break;
-          Marshal.ReleaseComObject((object) this.m_ConnectionPoint);
-          this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint) null;
+          Marshal.ReleaseComObject(this.m_ConnectionPoint);
+          this.m_ConnectionPoint = null;
           this.m_aEventSinkHelpers = (ArrayList) null;
           break;
         }
@@ -695,7 +695,7 @@ internal sealed partial class DGrooveTimerEvents_EventProvider : DGrooveTimerEve
     }
     finally
     {
-      Monitor.Exit((object) this);
+      Monitor.Exit(this);
     }
   }
 
@@ -707,7 +707,7 @@ internal sealed partial class DGrooveTimerEvents_EventProvider : DGrooveTimerEve
   public void Dispose()
   {
     lock (this) EventProviderCleanup.Release(ref m_ConnectionPoint, ref m_aEventSinkHelpers, helper => ((DGrooveTimerEvents_SinkHelper)helper).m_dwCookie);
-    GC.SuppressFinalize((object) this);
+    GC.SuppressFinalize(this);
   }
 }
 

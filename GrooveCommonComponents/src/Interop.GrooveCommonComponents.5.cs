@@ -136,7 +136,7 @@ namespace GrooveCommonComponents
             // last handler is removed. The helper list is created here too, so m_aEventSinkHelpers
             // is non-null only while a connection point is held.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp0, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -614,7 +614,7 @@ namespace GrooveCommonComponents
                     (byte)0x11, (byte)0x49, (byte)0xF2, (byte)0x63, (byte)0xD5, (byte)0xF5, (byte)0xD3, (byte)0x11, (byte)0x81, (byte)0x88, (byte)0x00, (byte)0x50, (byte)0xDA, (byte)0x5F, (byte)0x08, (byte)0x29
                 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp0, out tmp);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -143,7 +143,7 @@ namespace GrooveCommonComponents
             // interface identifier, so a container without that connection point leaves nothing
             // usable to Advise on.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -203,7 +203,7 @@ namespace GrooveCommonComponents
                         // Helpers made for other events have null in this slot and are skipped.
                         // Delegate equality compares target and method, so a new delegate over the
                         // same method and object also matches.
-                        if ((sinkHelper.m_OnTreeCtrlItemExpansionStartDelegate != null) && sinkHelper.m_OnTreeCtrlItemExpansionStartDelegate.Equals((object) Remove_Handler))
+                        if ((sinkHelper.m_OnTreeCtrlItemExpansionStartDelegate != null) && sinkHelper.m_OnTreeCtrlItemExpansionStartDelegate.Equals(Remove_Handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             // This uses the cookie saved when the sink was advised, so only this
@@ -274,7 +274,7 @@ namespace GrooveCommonComponents
                     for (int index = 0; index < count; index++)
                     {
                         DGrooveTreeCtrlSink_SinkHelper sinkHelper = (DGrooveTreeCtrlSink_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((sinkHelper.m_OnTreeCtrlItemExpansionEndDelegate != null) && sinkHelper.m_OnTreeCtrlItemExpansionEndDelegate.Equals((object) Remove_Handler))
+                        if ((sinkHelper.m_OnTreeCtrlItemExpansionEndDelegate != null) && sinkHelper.m_OnTreeCtrlItemExpansionEndDelegate.Equals(Remove_Handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -335,7 +335,7 @@ namespace GrooveCommonComponents
                     for (int index = 0; index < count; index++)
                     {
                         DGrooveTreeCtrlSink_SinkHelper sinkHelper = (DGrooveTreeCtrlSink_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((sinkHelper.m_OnTreeCtrlLabelEditStartDelegate != null) && sinkHelper.m_OnTreeCtrlLabelEditStartDelegate.Equals((object) Remove_Handler))
+                        if ((sinkHelper.m_OnTreeCtrlLabelEditStartDelegate != null) && sinkHelper.m_OnTreeCtrlLabelEditStartDelegate.Equals(Remove_Handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -397,7 +397,7 @@ namespace GrooveCommonComponents
                     for (int index = 0; index < count; index++)
                     {
                         DGrooveTreeCtrlSink_SinkHelper sinkHelper = (DGrooveTreeCtrlSink_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((sinkHelper.m_OnTreeCtrlLabelEditEndDelegate != null) && sinkHelper.m_OnTreeCtrlLabelEditEndDelegate.Equals((object) Remove_Handler))
+                        if ((sinkHelper.m_OnTreeCtrlLabelEditEndDelegate != null) && sinkHelper.m_OnTreeCtrlLabelEditEndDelegate.Equals(Remove_Handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -458,7 +458,7 @@ namespace GrooveCommonComponents
                     for (int index = 0; index < count; index++)
                     {
                         DGrooveTreeCtrlSink_SinkHelper sinkHelper = (DGrooveTreeCtrlSink_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((sinkHelper.m_OnTreeCtrlSelectionChangeStartDelegate != null) && sinkHelper.m_OnTreeCtrlSelectionChangeStartDelegate.Equals((object) Remove_Handler))
+                        if ((sinkHelper.m_OnTreeCtrlSelectionChangeStartDelegate != null) && sinkHelper.m_OnTreeCtrlSelectionChangeStartDelegate.Equals(Remove_Handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -518,7 +518,7 @@ namespace GrooveCommonComponents
                     for (int index = 0; index < count; index++)
                     {
                         DGrooveTreeCtrlSink_SinkHelper sinkHelper = (DGrooveTreeCtrlSink_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((sinkHelper.m_OnTreeCtrlSelectionChangeEndDelegate != null) && sinkHelper.m_OnTreeCtrlSelectionChangeEndDelegate.Equals((object) Remove_Handler))
+                        if ((sinkHelper.m_OnTreeCtrlSelectionChangeEndDelegate != null) && sinkHelper.m_OnTreeCtrlSelectionChangeEndDelegate.Equals(Remove_Handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -578,7 +578,7 @@ namespace GrooveCommonComponents
                     for (int index = 0; index < count; index++)
                     {
                         DGrooveTreeCtrlSink_SinkHelper sinkHelper = (DGrooveTreeCtrlSink_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((sinkHelper.m_OnTreeCtrlDeleteItemDelegate != null) && sinkHelper.m_OnTreeCtrlDeleteItemDelegate.Equals((object) Remove_Handler))
+                        if ((sinkHelper.m_OnTreeCtrlDeleteItemDelegate != null) && sinkHelper.m_OnTreeCtrlDeleteItemDelegate.Equals(Remove_Handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -639,7 +639,7 @@ namespace GrooveCommonComponents
                     for (int index = 0; index < count; index++)
                     {
                         DGrooveTreeCtrlSink_SinkHelper sinkHelper = (DGrooveTreeCtrlSink_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((sinkHelper.m_OnTreeCtrlContextMenuDelegate != null) && sinkHelper.m_OnTreeCtrlContextMenuDelegate.Equals((object) Remove_Handler))
+                        if ((sinkHelper.m_OnTreeCtrlContextMenuDelegate != null) && sinkHelper.m_OnTreeCtrlContextMenuDelegate.Equals(Remove_Handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -731,7 +731,7 @@ namespace GrooveCommonComponents
             IConnectionPoint connectionPoint = null;
             Guid eventsGuid = new Guid(new byte[] { 0x81, 0xe1, 0x5b, 0xc9, 0x8e, 0x3d, 0xd5, 0x11, 0xb8, 0xef, 0, 80, 0xda, 0xcd, 0x1f, 0x75 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -778,7 +778,7 @@ namespace GrooveCommonComponents
                     for (int index = 0; index < count; index++)
                     {
                         IGrooveContactStoreContactListUnreadMarkListener_SinkHelper sinkHelper = (IGrooveContactStoreContactListUnreadMarkListener_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((sinkHelper.m_OnUnreadMarkChangedDelegate != null) && sinkHelper.m_OnUnreadMarkChangedDelegate.Equals((object) IGrooveContactStoreContactListUnreadMarkListener_OnUnreadMarkChangedEvent))
+                        if ((sinkHelper.m_OnUnreadMarkChangedDelegate != null) && sinkHelper.m_OnUnreadMarkChangedDelegate.Equals(IGrooveContactStoreContactListUnreadMarkListener_OnUnreadMarkChangedEvent))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -863,7 +863,7 @@ namespace GrooveCommonComponents
             IConnectionPoint connectionPoint = null;
             Guid eventsGuid = new Guid(new byte[] { 0x93, 0x86, 0xcb, 0x22, 0x73, 120, 0xd4, 0x11, 0xbd, 0xff, 0, 80, 0xda, 0xcd, 0x20, 0x17 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint) connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -908,7 +908,7 @@ namespace GrooveCommonComponents
                     for (int index = 0; index < count; index++)
                     {
                         IGrooveViewContainerLayoutUpdateListener_SinkHelper sinkHelper = (IGrooveViewContainerLayoutUpdateListener_SinkHelper) this.m_aEventSinkHelpers[index];
-                        if ((sinkHelper.m_OnViewContainerSetLayoutDelegate != null) && sinkHelper.m_OnViewContainerSetLayoutDelegate.Equals((object) IGrooveViewContainerLayoutUpdateListener_OnViewContainerSetLayoutEvent))
+                        if ((sinkHelper.m_OnViewContainerSetLayoutDelegate != null) && sinkHelper.m_OnViewContainerSetLayoutDelegate.Equals(IGrooveViewContainerLayoutUpdateListener_OnViewContainerSetLayoutEvent))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

@@ -169,7 +169,7 @@ namespace GrooveContactServices
                 {
                     IGrooveContactStoreListener_SinkHelper helper = (IGrooveContactStoreListener_SinkHelper)m_aEventSinkHelpers[index];
                     Delegate held = heldDelegate(helper);
-                    if (held != null && ((object)held).Equals(value))
+                    if (held != null && held.Equals(value))
                     {
                         m_aEventSinkHelpers.RemoveAt(index);
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);

@@ -160,7 +160,7 @@ namespace GrooveContactServices
 			// has no connection point for riid, surfaces as an exception and m_ConnectionPoint
 			// stays null.
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-			m_ConnectionPoint = (IConnectionPoint)ppCP;
+			m_ConnectionPoint = ppCP;
 			// The list is created together with the connection point, and the two are always
 			// cleared together.
 			m_aEventSinkHelpers = new ArrayList();
@@ -223,7 +223,7 @@ namespace GrooveContactServices
 					// Delegates compare by target and method, so a different delegate instance
 					// wrapping the same method on the same object still matches. Only the first
 					// match is removed, so a handler added twice needs two removes.
-					if (dGrooveContactStoreListener_SinkHelper.m_OnContactAddedDelegate != null && ((object)dGrooveContactStoreListener_SinkHelper.m_OnContactAddedDelegate).Equals(value))
+					if (dGrooveContactStoreListener_SinkHelper.m_OnContactAddedDelegate != null && dGrooveContactStoreListener_SinkHelper.m_OnContactAddedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						// Each sink holds its own cookie, so this detaches only this handler's
@@ -293,7 +293,7 @@ namespace GrooveContactServices
 				for (int index = 0; index < count; index++)
 				{
 					DGrooveContactStoreListener_SinkHelper dGrooveContactStoreListener_SinkHelper = (DGrooveContactStoreListener_SinkHelper)m_aEventSinkHelpers[index];
-					if (dGrooveContactStoreListener_SinkHelper.m_OnContactDeletedDelegate != null && ((object)dGrooveContactStoreListener_SinkHelper.m_OnContactDeletedDelegate).Equals(value))
+					if (dGrooveContactStoreListener_SinkHelper.m_OnContactDeletedDelegate != null && dGrooveContactStoreListener_SinkHelper.m_OnContactDeletedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(dGrooveContactStoreListener_SinkHelper.m_dwCookie);
@@ -355,7 +355,7 @@ namespace GrooveContactServices
 				for (int index = 0; index < count; index++)
 				{
 					DGrooveContactStoreListener_SinkHelper dGrooveContactStoreListener_SinkHelper = (DGrooveContactStoreListener_SinkHelper)m_aEventSinkHelpers[index];
-					if (dGrooveContactStoreListener_SinkHelper.m_OnContactChangedDelegate != null && ((object)dGrooveContactStoreListener_SinkHelper.m_OnContactChangedDelegate).Equals(value))
+					if (dGrooveContactStoreListener_SinkHelper.m_OnContactChangedDelegate != null && dGrooveContactStoreListener_SinkHelper.m_OnContactChangedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(dGrooveContactStoreListener_SinkHelper.m_dwCookie);
@@ -416,7 +416,7 @@ namespace GrooveContactServices
 				for (int index = 0; index < count; index++)
 				{
 					DGrooveContactStoreListener_SinkHelper dGrooveContactStoreListener_SinkHelper = (DGrooveContactStoreListener_SinkHelper)m_aEventSinkHelpers[index];
-					if (dGrooveContactStoreListener_SinkHelper.m_OnDisplayNameChangedDelegate != null && ((object)dGrooveContactStoreListener_SinkHelper.m_OnDisplayNameChangedDelegate).Equals(value))
+					if (dGrooveContactStoreListener_SinkHelper.m_OnDisplayNameChangedDelegate != null && dGrooveContactStoreListener_SinkHelper.m_OnDisplayNameChangedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(dGrooveContactStoreListener_SinkHelper.m_dwCookie);
@@ -477,7 +477,7 @@ namespace GrooveContactServices
 				for (int index = 0; index < count; index++)
 				{
 					DGrooveContactStoreListener_SinkHelper dGrooveContactStoreListener_SinkHelper = (DGrooveContactStoreListener_SinkHelper)m_aEventSinkHelpers[index];
-					if (dGrooveContactStoreListener_SinkHelper.m_OnAliasChangedDelegate != null && ((object)dGrooveContactStoreListener_SinkHelper.m_OnAliasChangedDelegate).Equals(value))
+					if (dGrooveContactStoreListener_SinkHelper.m_OnAliasChangedDelegate != null && dGrooveContactStoreListener_SinkHelper.m_OnAliasChangedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(dGrooveContactStoreListener_SinkHelper.m_dwCookie);
@@ -538,7 +538,7 @@ namespace GrooveContactServices
 				for (int index = 0; index < count; index++)
 				{
 					DGrooveContactStoreListener_SinkHelper dGrooveContactStoreListener_SinkHelper = (DGrooveContactStoreListener_SinkHelper)m_aEventSinkHelpers[index];
-					if (dGrooveContactStoreListener_SinkHelper.m_OnAuthenticationAndCertificationFlagsChangedDelegate != null && ((object)dGrooveContactStoreListener_SinkHelper.m_OnAuthenticationAndCertificationFlagsChangedDelegate).Equals(value))
+					if (dGrooveContactStoreListener_SinkHelper.m_OnAuthenticationAndCertificationFlagsChangedDelegate != null && dGrooveContactStoreListener_SinkHelper.m_OnAuthenticationAndCertificationFlagsChangedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(dGrooveContactStoreListener_SinkHelper.m_dwCookie);
@@ -599,7 +599,7 @@ namespace GrooveContactServices
 				for (int index = 0; index < count; index++)
 				{
 					DGrooveContactStoreListener_SinkHelper dGrooveContactStoreListener_SinkHelper = (DGrooveContactStoreListener_SinkHelper)m_aEventSinkHelpers[index];
-					if (dGrooveContactStoreListener_SinkHelper.m_OnIsHiddenChangedDelegate != null && ((object)dGrooveContactStoreListener_SinkHelper.m_OnIsHiddenChangedDelegate).Equals(value))
+					if (dGrooveContactStoreListener_SinkHelper.m_OnIsHiddenChangedDelegate != null && dGrooveContactStoreListener_SinkHelper.m_OnIsHiddenChangedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(dGrooveContactStoreListener_SinkHelper.m_dwCookie);
@@ -660,7 +660,7 @@ namespace GrooveContactServices
 				for (int index = 0; index < count; index++)
 				{
 					DGrooveContactStoreListener_SinkHelper dGrooveContactStoreListener_SinkHelper = (DGrooveContactStoreListener_SinkHelper)m_aEventSinkHelpers[index];
-					if (dGrooveContactStoreListener_SinkHelper.m_OnIsReadChangedDelegate != null && ((object)dGrooveContactStoreListener_SinkHelper.m_OnIsReadChangedDelegate).Equals(value))
+					if (dGrooveContactStoreListener_SinkHelper.m_OnIsReadChangedDelegate != null && dGrooveContactStoreListener_SinkHelper.m_OnIsReadChangedDelegate.Equals(value))
 					{
 						m_aEventSinkHelpers.RemoveAt(index);
 						m_ConnectionPoint.Unadvise(dGrooveContactStoreListener_SinkHelper.m_dwCookie);

@@ -156,7 +156,7 @@ namespace GrooveUIFramework {
             // it does not match what the native source exposes.
             System.Guid IID_DGrooveDropTargetEvents = new System.Guid("c3a7fc2b-fa8b-11d3-94eb-0050dad881e4");
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_DGrooveDropTargetEvents, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

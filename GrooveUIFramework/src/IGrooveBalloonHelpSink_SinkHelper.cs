@@ -63,7 +63,7 @@ namespace GrooveUIFramework {
             // the native event interface or FindConnectionPoint fails.
             System.Guid IID_IGrooveBalloonHelpSink = new System.Guid("98d46981-7244-11d4-bdff-0050dacd2017");
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID_IGrooveBalloonHelpSink, out tempConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

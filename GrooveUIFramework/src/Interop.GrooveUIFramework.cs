@@ -92,7 +92,7 @@ namespace GrooveUIFramework
 			// source interface that the sink helper implements, or Advise on the returned point
 			// will not deliver these callbacks.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			// A new, empty list goes with every new connection point, so cookies from an earlier
 			// connection are never reused.
 			this.m_aEventSinkHelpers = new ArrayList();
@@ -332,7 +332,7 @@ namespace GrooveUIFramework
 				120
 			});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -562,7 +562,7 @@ namespace GrooveUIFramework
 				142
 			});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -62,7 +62,7 @@ namespace GrooveUIFramework
 			// The connection point is looked up by the outgoing interface's IID built from the
 			// byte array above; a container that lacks it fails here, before any sink is advised.
 			m_ConnectionPointContainer.FindConnectionPoint(ref g, out pConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+			m_ConnectionPoint = pConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -236,7 +236,7 @@ namespace GrooveUIFramework
 			// IID of the window listener's outgoing interface, used by FindConnectionPoint.
 			Guid g = new Guid(new byte[] { 42, 252, 167, 195, 139, 250, 211, 17, 148, 235, 0, 80, 218, 216, 129, 228 });
 			m_ConnectionPointContainer.FindConnectionPoint(ref g, out pConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+			m_ConnectionPoint = pConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -503,7 +503,7 @@ namespace GrooveUIFramework
 			// IID of the URL navigation listener's outgoing interface.
 			Guid g = new Guid(new byte[] { 240, 44, 245, 200, 225, 150, 211, 17, 128, 164, 0, 80, 4, 211, 140, 162 });
 			m_ConnectionPointContainer.FindConnectionPoint(ref g, out pConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+			m_ConnectionPoint = pConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -597,7 +597,7 @@ namespace GrooveUIFramework
 			// listener's, so the two providers advise separate connection points.
 			Guid g = new Guid(new byte[] { 5, 145, 113, 29, 227, 155, 213, 17, 144, 103, 0, 80, 218, 205, 31, 128 });
 			m_ConnectionPointContainer.FindConnectionPoint(ref g, out pConnectionPoint);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+			m_ConnectionPoint = pConnectionPoint;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
