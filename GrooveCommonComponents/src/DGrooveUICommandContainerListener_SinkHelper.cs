@@ -31,7 +31,7 @@ namespace GrooveCommonComponents
         {
             if (null != m_OnCommandDelegate)
             {
-                m_OnCommandDelegate((GrooveUIFramework.IGrooveUICommand)pCommand);
+                m_OnCommandDelegate(pCommand);
             }
         }
 
@@ -39,7 +39,7 @@ namespace GrooveCommonComponents
         {
             if (null != m_OnUpdateCommandStateDelegate)
             {
-                m_OnUpdateCommandStateDelegate((GrooveUIFramework.IGrooveUICommand)pCommand);
+                m_OnUpdateCommandStateDelegate(pCommand);
             }
         }
 
@@ -47,7 +47,7 @@ namespace GrooveCommonComponents
         {
             if (null != m_OnUpdateContainerStateDelegate)
             {
-                m_OnUpdateContainerStateDelegate((GrooveUIFramework.IGrooveUICommandContainer)pContainer);
+                m_OnUpdateContainerStateDelegate(pContainer);
             }
         }
 

@@ -18,7 +18,7 @@ namespace GrooveCommonComponents
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPointRaw = null;
             // IID of the source interface this provider connects to. It must match the interface
             // that IGrooveComboBoxSink_SinkHelper implements, or Advise will reject the sink.
-            System.Guid riid = new System.Guid((System.Byte[])(new System.Byte[] { (System.Byte)208, (System.Byte)178, (System.Byte)174, (System.Byte)105, (System.Byte)92, (System.Byte)236, (System.Byte)210, (System.Byte)17, (System.Byte)182, (System.Byte)215, (System.Byte)0, (System.Byte)80, (System.Byte)4, (System.Byte)104, (System.Byte)97, (System.Byte)227 }));
+            System.Guid riid = new System.Guid(new System.Byte[] { 208, 178, 174, 105, 92, 236, 210, 17, 182, 215, 0, 80, 4, 104, 97, 227 });
             // FindConnectionPoint fails through a COM exception if the container has no connection
             // point for this IID. In that case no sink list is created.
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pConnectionPointRaw);
@@ -542,7 +542,7 @@ namespace GrooveCommonComponents
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPointRaw = null;
             // IID of the source interface that DGrooveListViewSink_SinkHelper implements. A
             // mismatch makes Advise reject the sink.
-            System.Guid riid = new System.Guid((System.Byte[])(new System.Byte[] { (System.Byte)178, (System.Byte)170, (System.Byte)240, (System.Byte)68, (System.Byte)156, (System.Byte)180, (System.Byte)145, (System.Byte)67, (System.Byte)134, (System.Byte)247, (System.Byte)241, (System.Byte)146, (System.Byte)176, (System.Byte)142, (System.Byte)173, (System.Byte)59 }));
+            System.Guid riid = new System.Guid(new System.Byte[] { 178, 170, 240, 68, 156, 180, 145, 67, 134, 247, 241, 146, 176, 142, 173, 59 });
             m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pConnectionPointRaw);
             m_ConnectionPoint = pConnectionPointRaw;
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -6,7 +6,7 @@ namespace GrooveCommonComponents {
 	/// <summary>
 	///<para>Automatically generated from IGrooveScriptFreeThreadedComponent</para>
 	/// </summary>
-	[ComImport, Guid("AEAFF472-102D-4507-8F4A-23D923E53F92"), TypeLibType(((short)(4160)))]
+	[ComImport, Guid("AEAFF472-102D-4507-8F4A-23D923E53F92"), TypeLibType(4160)]
 	public interface IGrooveScriptFreeThreadedComponent {
 		
 		/// <summary>

@@ -7,7 +7,7 @@ namespace GrooveCommonComponents {
 	/// <summary>
 	///<para>Automatically generated from IGrooveScriptSharedObjectTable</para>
 	/// </summary>
-	[ComImport, TypeLibType(((short)(4160))), Guid("1AD15610-4935-11D4-94F5-0050DAD881E4")]
+	[ComImport, TypeLibType(4160), Guid("1AD15610-4935-11D4-94F5-0050DAD881E4")]
 	public interface IGrooveScriptSharedObjectTable {
 		
 		/// <summary>

@@ -5,7 +5,7 @@ namespace GrooveCommonComponents {
 	/// <summary>
 	///<para>Automatically generated from IGrooveSingleCellLayoutControlSize</para>
 	/// </summary>
-	[ComImport, Guid("0804D369-D984-11D3-BDDF-0050DACD2017"), TypeLibType(((short)(4160)))]
+	[ComImport, Guid("0804D369-D984-11D3-BDDF-0050DACD2017"), TypeLibType(4160)]
 	public interface IGrooveSingleCellLayoutControlSize {
 		
 		/// <summary>

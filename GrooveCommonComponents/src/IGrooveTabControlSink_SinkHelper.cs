@@ -33,7 +33,7 @@ namespace GrooveCommonComponents
         {
             if (null != m_OnSelectionChangedDelegate)
             {
-                m_OnSelectionChangedDelegate((string)bstrItemPath, (GrooveCommonComponents.GrooveTabControlKeyStates)KeyStates);
+                m_OnSelectionChangedDelegate(bstrItemPath, KeyStates);
             }
         }
 
@@ -45,7 +45,7 @@ namespace GrooveCommonComponents
         {
             if (null != m_OnInitTooltipDelegate)
             {
-                return m_OnInitTooltipDelegate((string)bstrItemPath);
+                return m_OnInitTooltipDelegate(bstrItemPath);
             }
 
             else
@@ -58,7 +58,7 @@ namespace GrooveCommonComponents
         {
             if (null != m_OnLClickDelegate)
             {
-                m_OnLClickDelegate((string)bstrItemPath, (int)x, (int)y, (int)cx, (int)cy);
+                m_OnLClickDelegate(bstrItemPath, x, y, cx, cy);
             }
         }
 
@@ -66,7 +66,7 @@ namespace GrooveCommonComponents
         {
             if (null != m_OnRClickDelegate)
             {
-                m_OnRClickDelegate((string)bstrItemPath, (int)x, (int)y, (int)cx, (int)cy);
+                m_OnRClickDelegate(bstrItemPath, x, y, cx, cy);
             }
         }
 
@@ -74,7 +74,7 @@ namespace GrooveCommonComponents
         {
             if (null != m_OnTabOrderChangeDelegate)
             {
-                m_OnTabOrderChangeDelegate((string)bstrTabGroup, (int)nNewTabIndex);
+                m_OnTabOrderChangeDelegate(bstrTabGroup, nNewTabIndex);
             }
         }
 

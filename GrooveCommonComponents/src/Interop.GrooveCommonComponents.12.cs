@@ -9,7 +9,7 @@ namespace GrooveCommonComponents {
     /// order in these declarations sets the vtable slots, so members must not be reordered,
     /// inserted or removed.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("9E1053A3-807F-11D5-BE35-0050DACD2017")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IGrooveListViewColumnInfo {
@@ -113,7 +113,7 @@ namespace GrooveCommonComponents {
     /// This interface shares the dual TypeLibType flags and its Guid differs from the size
     /// interface's by a single digit. Swapping the two Guids would bind calls to the wrong vtable.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("490560A2-2993-11D3-B6EA-0050046861E3")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IGrooveMultiCellLayoutControlCell {
@@ -139,7 +139,7 @@ namespace GrooveCommonComponents {
                     out int o_pCol);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("490560A3-2993-11D3-B6EA-0050046861E3")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IGrooveMultiCellLayoutControlSize {
@@ -234,7 +234,7 @@ namespace GrooveCommonComponents {
     /// The range is set only through SetRange, since Min and Max have getters only. Both bounds
     /// must therefore be changed together in one call.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("0E7983D0-8D1C-4200-B92C-540D1D968F4B")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IGrooveProgressBar {
@@ -297,7 +297,7 @@ namespace GrooveCommonComponents {
         }
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("47B6233C-F397-47F4-B462-AF3BE672ED85")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IGrooveScriptDebugFunctions {
@@ -322,7 +322,7 @@ namespace GrooveCommonComponents {
                     [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string i_Message);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("1E406BE9-F640-4E23-B0A7-2AAC933535E8")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IGrooveScriptErrorFunctions {
@@ -354,7 +354,7 @@ namespace GrooveCommonComponents {
         }
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("54AF39A2-A7F1-4050-8604-45F10C7C7E15")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IGrooveScriptExecutionContext {
@@ -412,7 +412,7 @@ namespace GrooveCommonComponents {
     /// This enumerator is walked with HasMore and OpenNext in turn. Reset starts the walk over from
     /// the beginning.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.GuidAttribute("576F568E-A536-48E6-ADCB-2FE011229DA8")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IGrooveScriptExecutionContextEnum {

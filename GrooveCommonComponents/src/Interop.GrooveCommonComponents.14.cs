@@ -45,7 +45,7 @@ namespace GrooveCommonComponents
     /// <summary>
     /// Interface IGrooveViewContainer
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     [System.Runtime.InteropServices.Guid("C74B25B1-E3B4-11D2-B6D4-0050046861E3")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IGrooveViewContainer
@@ -99,7 +99,7 @@ namespace GrooveCommonComponents
     /// <summary>
     /// Interface IGrooveXYLayoutControlInfo
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     [System.Runtime.InteropServices.Guid("49689D20-073C-11D3-B6E3-0050046861E3")]
     [System.Runtime.InteropServices.ComImport()]
     public interface IGrooveXYLayoutControlInfo

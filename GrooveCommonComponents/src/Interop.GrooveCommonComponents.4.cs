@@ -29,7 +29,7 @@ internal sealed partial class DGrooveUICommandContainerListener_EventProvider : 
   private void Init()
   {
     System.Runtime.InteropServices.ComTypes.IConnectionPoint recConnectionPoint = null;
-    Guid sinkId = new Guid(new byte[] {(byte)51, (byte)18, (byte)238, (byte)184, (byte)194, (byte)40, (byte)136, (byte)71, (byte)176, (byte)40, (byte)89, (byte)16, (byte)251, (byte)42, (byte)83, (byte)25});
+    Guid sinkId = new Guid(new byte[] { 51, 18, 238, 184, 194, 40, 136, 71, 176, 40, 89, 16, 251, 42, 83, 25 });
     // FindConnectionPoint throws if the container has no point for this sink id. m_ConnectionPoint
     // then stays null and the list is not created, so the next add retries the lookup.
     this.m_ConnectionPointContainer.FindConnectionPoint(ref sinkId, out recConnectionPoint);
@@ -96,7 +96,7 @@ internal sealed partial class DGrooveUICommandContainerListener_EventProvider : 
           this.m_ConnectionPoint = null;
           // With the list null, later remove calls return at once instead of touching a released
           // connection point.
-          this.m_aEventSinkHelpers = (ArrayList) null;
+          this.m_aEventSinkHelpers = null;
           break;
         }
       }
@@ -146,7 +146,7 @@ internal sealed partial class DGrooveUICommandContainerListener_EventProvider : 
             break;
           Marshal.ReleaseComObject(this.m_ConnectionPoint);
           this.m_ConnectionPoint = null;
-          this.m_aEventSinkHelpers = (ArrayList) null;
+          this.m_aEventSinkHelpers = null;
           break;
         }
       }
@@ -196,7 +196,7 @@ internal sealed partial class DGrooveUICommandContainerListener_EventProvider : 
             break;
           Marshal.ReleaseComObject(this.m_ConnectionPoint);
           this.m_ConnectionPoint = null;
-          this.m_aEventSinkHelpers = (ArrayList) null;
+          this.m_aEventSinkHelpers = null;
           break;
         }
       }
@@ -233,11 +233,11 @@ internal sealed partial class DGrooveUICommandContainerListener_EventProvider : 
 
 public sealed class DGrooveTabControlSink_SinkHelper : DGrooveTabControlSink
 {
-  public DGrooveTabControlSink_OnSelectionChangedEventHandler m_OnSelectionChangedDelegate = (DGrooveTabControlSink_OnSelectionChangedEventHandler) null;
-  public DGrooveTabControlSink_OnInitTooltipEventHandler m_OnInitTooltipDelegate = (DGrooveTabControlSink_OnInitTooltipEventHandler) null;
-  public DGrooveTabControlSink_OnLClickEventHandler m_OnLClickDelegate = (DGrooveTabControlSink_OnLClickEventHandler) null;
-  public DGrooveTabControlSink_OnRClickEventHandler m_OnRClickDelegate = (DGrooveTabControlSink_OnRClickEventHandler) null;
-  public DGrooveTabControlSink_OnTabOrderChangeEventHandler m_OnTabOrderChangeDelegate = (DGrooveTabControlSink_OnTabOrderChangeEventHandler) null;
+  public DGrooveTabControlSink_OnSelectionChangedEventHandler m_OnSelectionChangedDelegate = null;
+  public DGrooveTabControlSink_OnInitTooltipEventHandler m_OnInitTooltipDelegate = null;
+  public DGrooveTabControlSink_OnLClickEventHandler m_OnLClickDelegate = null;
+  public DGrooveTabControlSink_OnRClickEventHandler m_OnRClickDelegate = null;
+  public DGrooveTabControlSink_OnTabOrderChangeEventHandler m_OnTabOrderChangeDelegate = null;
   /// <summary>
   /// Cookie returned by Advise. Remove passes it to Unadvise, so it must stay unchanged while the
   /// helper is listed.
@@ -259,7 +259,7 @@ public sealed class DGrooveTabControlSink_SinkHelper : DGrooveTabControlSink
   {
     if (this.m_OnInitTooltipDelegate != null)
       return this.m_OnInitTooltipDelegate(bstrTab);
-    return (string) null;
+    return null;
   }
 
   public void OnLClick(string bstrTab, int X, int Y, int X_px, int Y_px)
@@ -305,22 +305,22 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
     System.Runtime.InteropServices.ComTypes.IConnectionPoint recConnectionPoint = null;
     Guid sinkId = new Guid(new byte[16]
     {
-      (byte) 170,
-      (byte) 228,
-      (byte) 149,
-      (byte) 62,
-      (byte) 163,
-      (byte) 83,
-      (byte) 49,
-      (byte) 64,
-      (byte) 148,
-      (byte) 15,
-      (byte) 85,
-      (byte) 11,
-      (byte) 21,
-      (byte) 120,
-      (byte) 96,
-      (byte) 92
+      170,
+      228,
+      149,
+      62,
+      163,
+      83,
+      49,
+      64,
+      148,
+      15,
+      85,
+      11,
+      21,
+      120,
+      96,
+      92
     });
     // Throws if the container has no connection point for this id. State is then left as before,
     // so a later add tries the lookup again.
@@ -372,7 +372,7 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
           // provider to its initial, lazily initialised state.
           Marshal.ReleaseComObject(this.m_ConnectionPoint);
           this.m_ConnectionPoint = null;
-          this.m_aEventSinkHelpers = (ArrayList) null;
+          this.m_aEventSinkHelpers = null;
           break;
         }
       }
@@ -422,7 +422,7 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
             break;
           Marshal.ReleaseComObject(this.m_ConnectionPoint);
           this.m_ConnectionPoint = null;
-          this.m_aEventSinkHelpers = (ArrayList) null;
+          this.m_aEventSinkHelpers = null;
           break;
         }
       }
@@ -472,7 +472,7 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
             break;
           Marshal.ReleaseComObject(this.m_ConnectionPoint);
           this.m_ConnectionPoint = null;
-          this.m_aEventSinkHelpers = (ArrayList) null;
+          this.m_aEventSinkHelpers = null;
           break;
         }
       }
@@ -522,7 +522,7 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
             break;
           Marshal.ReleaseComObject(this.m_ConnectionPoint);
           this.m_ConnectionPoint = null;
-          this.m_aEventSinkHelpers = (ArrayList) null;
+          this.m_aEventSinkHelpers = null;
           break;
         }
       }
@@ -572,7 +572,7 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
             break;
           Marshal.ReleaseComObject(this.m_ConnectionPoint);
           this.m_ConnectionPoint = null;
-          this.m_aEventSinkHelpers = (ArrayList) null;
+          this.m_aEventSinkHelpers = null;
           break;
         }
       }
@@ -605,7 +605,7 @@ internal sealed partial class DGrooveTabControlSink_EventProvider : DGrooveTabCo
 
 public sealed class DGrooveTimerEvents_SinkHelper : DGrooveTimerEvents
 {
-  public DGrooveTimerEvents_OnTimerEventHandler m_OnTimerDelegate = (DGrooveTimerEvents_OnTimerEventHandler) null;
+  public DGrooveTimerEvents_OnTimerEventHandler m_OnTimerDelegate = null;
   public int m_dwCookie = 0;
 
   /// <summary>
@@ -639,7 +639,7 @@ internal sealed partial class DGrooveTimerEvents_EventProvider : DGrooveTimerEve
   private void Init()
   {
     System.Runtime.InteropServices.ComTypes.IConnectionPoint recConnectionPoint = null;
-    Guid sinkId = new Guid(new byte[] {(byte)18, (byte)252, (byte)167, (byte)195, (byte)139, (byte)250, (byte)211, (byte)17, (byte)148, (byte)235, (byte)0, (byte)80, (byte)218, (byte)216, (byte)129, (byte)228});
+    Guid sinkId = new Guid(new byte[] { 18, 252, 167, 195, 139, 250, 211, 17, 148, 235, 0, 80, 218, 216, 129, 228 });
     // A failed lookup throws before any field changes, so the provider stays uninitialised.
     this.m_ConnectionPointContainer.FindConnectionPoint(ref sinkId, out recConnectionPoint);
     this.m_ConnectionPoint = recConnectionPoint;
@@ -688,7 +688,7 @@ internal sealed partial class DGrooveTimerEvents_EventProvider : DGrooveTimerEve
             break;
           Marshal.ReleaseComObject(this.m_ConnectionPoint);
           this.m_ConnectionPoint = null;
-          this.m_aEventSinkHelpers = (ArrayList) null;
+          this.m_aEventSinkHelpers = null;
           break;
         }
       }
@@ -721,9 +721,9 @@ internal sealed partial class DGrooveTimerEvents_EventProvider : DGrooveTimerEve
 [ClassInterface(ClassInterfaceType.None)]
 public sealed class DGrooveUICommandContainerListener2_SinkHelper : GrooveUIFramework.DGrooveUICommandContainerListener2
 {
-  public DGrooveUICommandContainerListener2_OnCommand2EventHandler m_OnCommand2Delegate = (DGrooveUICommandContainerListener2_OnCommand2EventHandler) null;
-  public DGrooveUICommandContainerListener2_OnUpdateCommandState2EventHandler m_OnUpdateCommandState2Delegate = (DGrooveUICommandContainerListener2_OnUpdateCommandState2EventHandler) null;
-  public DGrooveUICommandContainerListener2_OnUpdateContainerState2EventHandler m_OnUpdateContainerState2Delegate = (DGrooveUICommandContainerListener2_OnUpdateContainerState2EventHandler) null;
+  public DGrooveUICommandContainerListener2_OnCommand2EventHandler m_OnCommand2Delegate = null;
+  public DGrooveUICommandContainerListener2_OnUpdateCommandState2EventHandler m_OnUpdateCommandState2Delegate = null;
+  public DGrooveUICommandContainerListener2_OnUpdateContainerState2EventHandler m_OnUpdateContainerState2Delegate = null;
   /// <summary>
   /// Cookie from the Advise that attached this sink, kept so the same sink can later be unadvised.
   /// </summary>

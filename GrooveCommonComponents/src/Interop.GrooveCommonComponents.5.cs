@@ -130,7 +130,7 @@ namespace GrooveCommonComponents
             // provider's connection point on the container.
             System.Guid tmp0 = new System.Guid(new byte[]
                 {
-                    (byte)0x73, (byte)0x25, (byte)0x44, (byte)0x14, (byte)0x92, (byte)0x22, (byte)0xD4, (byte)0x11, (byte)0x81, (byte)0x8D, (byte)0x00, (byte)0x50, (byte)0xDA, (byte)0x5F, (byte)0x08, (byte)0x29
+                    0x73, 0x25, 0x44, 0x14, 0x92, 0x22, 0xD4, 0x11, 0x81, 0x8D, 0x00, 0x50, 0xDA, 0x5F, 0x08, 0x29
                 });
             // The lookup is lazy. It runs on the first add, and again on the first add after the
             // last handler is removed. The helper list is created here too, so m_aEventSinkHelpers
@@ -611,7 +611,7 @@ namespace GrooveCommonComponents
             // Interface id of the static control event interface, passed to FindConnectionPoint.
             System.Guid tmp0 = new System.Guid(new byte[]
                 {
-                    (byte)0x11, (byte)0x49, (byte)0xF2, (byte)0x63, (byte)0xD5, (byte)0xF5, (byte)0xD3, (byte)0x11, (byte)0x81, (byte)0x88, (byte)0x00, (byte)0x50, (byte)0xDA, (byte)0x5F, (byte)0x08, (byte)0x29
+                    0x11, 0x49, 0xF2, 0x63, 0xD5, 0xF5, 0xD3, 0x11, 0x81, 0x88, 0x00, 0x50, 0xDA, 0x5F, 0x08, 0x29
                 });
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp0, out tmp);
             m_ConnectionPoint = tmp;

@@ -752,7 +752,7 @@ namespace GrooveCommonComponents
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnUnreadMarkChangedDelegate = (IGrooveContactStoreContactListUnreadMarkListener_OnUnreadMarkChangedEventHandler) Delegate.Combine(sinkHelper.m_OnUnreadMarkChangedDelegate, (Delegate) IGrooveContactStoreContactListUnreadMarkListener_OnUnreadMarkChangedEvent);
+                sinkHelper.m_OnUnreadMarkChangedDelegate = (IGrooveContactStoreContactListUnreadMarkListener_OnUnreadMarkChangedEventHandler) Delegate.Combine(sinkHelper.m_OnUnreadMarkChangedDelegate, IGrooveContactStoreContactListUnreadMarkListener_OnUnreadMarkChangedEvent);
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
@@ -884,7 +884,7 @@ namespace GrooveCommonComponents
                 int cookie = 0;
                 this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
                 sinkHelper.m_dwCookie = cookie;
-                sinkHelper.m_OnViewContainerSetLayoutDelegate = (IGrooveViewContainerLayoutUpdateListener_OnViewContainerSetLayoutEventHandler) Delegate.Combine(sinkHelper.m_OnViewContainerSetLayoutDelegate, (Delegate) IGrooveViewContainerLayoutUpdateListener_OnViewContainerSetLayoutEvent);
+                sinkHelper.m_OnViewContainerSetLayoutDelegate = (IGrooveViewContainerLayoutUpdateListener_OnViewContainerSetLayoutEventHandler) Delegate.Combine(sinkHelper.m_OnViewContainerSetLayoutDelegate, IGrooveViewContainerLayoutUpdateListener_OnViewContainerSetLayoutEvent);
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally

@@ -6,7 +6,7 @@ namespace GrooveContactServices {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("79B947F3-DB50-11D4-B8E9-0050DACD1F75")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     public interface IGrooveContactStoreEntryList {
         /// <summary>
         /// InternalCall has no managed body; the runtime binds this to the COM vtable slot, so
@@ -37,7 +37,7 @@ namespace GrooveContactServices {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("4C0AC802-EF55-4EDA-92E3-D0697D4D915F")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     public interface IGrooveContactURLInfo {
         /// <summary>
         /// DispId on the property and on its getter must agree, because dispatch callers reach the
@@ -65,7 +65,7 @@ namespace GrooveContactServices {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("686EB0D8-CA81-11D2-A5EC-00105A0D058F")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     public interface IGrooveDelivery {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(0x60020000)]
@@ -118,7 +118,7 @@ namespace GrooveContactServices {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("686EB0D9-CA81-11D2-A5EC-00105A0D058F")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     public interface IGrooveEmail {
         /// <summary>
         /// The type comes back as a raw int rather than an enum, so callers compare it against the
@@ -147,7 +147,7 @@ namespace GrooveContactServices {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("686EB0DA-CA81-11D2-A5EC-00105A0D058F")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     public interface IGrooveEmailEnum {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(0x60020000)]
@@ -169,7 +169,7 @@ namespace GrooveContactServices {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("686EB0DB-CA81-11D2-A5EC-00105A0D058F")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     public interface IGrooveExplanatory {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(0x60020000)]
@@ -185,7 +185,7 @@ namespace GrooveContactServices {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("686EB0DE-CA81-11D2-A5EC-00105A0D058F")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     public interface IGrooveIdentification {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(0x60020000)]
@@ -221,7 +221,7 @@ namespace GrooveContactServices {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("686EB0E1-CA81-11D2-A5EC-00105A0D058F")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     public interface IGrooveLabel {
         /// <summary>
         /// Delivery type comes back as a raw int here, although IGrooveDelivery lookups take the
@@ -251,7 +251,7 @@ namespace GrooveContactServices {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("686EB0E2-CA81-11D2-A5EC-00105A0D058F")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     public interface IGrooveLabelEnum {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(0x60020000)]
@@ -267,7 +267,7 @@ namespace GrooveContactServices {
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.Guid("686EB0E3-CA81-11D2-A5EC-00105A0D058F")]
-    [System.Runtime.InteropServices.TypeLibType((System.Int16)4160)]
+    [System.Runtime.InteropServices.TypeLibType(4160)]
     public interface IGrooveName {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(0x60020000)]

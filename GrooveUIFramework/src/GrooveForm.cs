@@ -10,7 +10,7 @@ namespace GrooveUIFramework
     /// vtable slot each call goes through. Adding, removing or reordering members silently sends
     /// calls to the wrong native method.
     /// </summary>
-    [Guid("FDBDD361-71E2-11D3-A4D9-00C04F68ACCA"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("FDBDD361-71E2-11D3-A4D9-00C04F68ACCA"), ComImport, TypeLibType(0x1040)]
     public interface IGrooveToolUIInstanceContainer
     {
         /// <summary>
@@ -33,7 +33,7 @@ namespace GrooveUIFramework
     /// Member order sets the vtable layout here as well. Each read-write property takes two
     /// consecutive slots, getter then setter.
     /// </summary>
-    [TypeLibType((short) 0x1040), Guid("57135AA8-76C4-410B-A5E0-06581C49B292"), ComImport]
+    [TypeLibType(0x1040), Guid("57135AA8-76C4-410B-A5E0-06581C49B292"), ComImport]
     public interface IGrooveUICommand
     {
         /// <summary>
@@ -118,7 +118,7 @@ namespace GrooveUIFramework
         void GetImage([MarshalAs(UnmanagedType.BStr)] out string o_pImageURL, [MarshalAs(UnmanagedType.BStr)] out string o_pImageMaskURL, out int o_pOffset, out int o_pWidth, out int o_pHeight);
     }
 
-    [ComImport, Guid("5C124176-92FF-44F7-885C-DA2ED9C88955"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("5C124176-92FF-44F7-885C-DA2ED9C88955"), TypeLibType(0x1040)]
     public interface IGrooveUICommandContainer
     {
         /// <summary>

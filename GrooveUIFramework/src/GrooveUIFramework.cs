@@ -17,7 +17,7 @@ namespace GrooveUIFramework
     /// Interface IGrooveFontDescriptor
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("37F819D1-82B6-11D5-BE35-0050DACD2017")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IGrooveFontDescriptor
     {
@@ -163,7 +163,7 @@ namespace GrooveUIFramework
     /// Interface IGrooveForm
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("A9181BE1-A913-11D3-80CD-00500487878E")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IGrooveForm
     {
@@ -260,7 +260,7 @@ namespace GrooveUIFramework
     /// Interface IGrooveIdleHandler
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("2ACCD3C1-9C5A-11D3-80CC-00500487878E")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IGrooveIdleHandler
     {
@@ -275,7 +275,7 @@ namespace GrooveUIFramework
     /// Interface IGrooveIdleManager
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("F2399E39-8176-404E-A76A-56C1E62F40BD")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IGrooveIdleManager
     {
@@ -310,7 +310,7 @@ namespace GrooveUIFramework
     /// Interface IGrooveObjectRegistry
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("DB16A782-9E9F-11D3-80CC-00500487878E")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IGrooveObjectRegistry
     {
@@ -335,7 +335,7 @@ namespace GrooveUIFramework
     /// Interface IGrooveRegisteredSource
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("DB16A783-9E9F-11D3-80CC-00500487878E")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IGrooveRegisteredSource
     {
@@ -355,7 +355,7 @@ namespace GrooveUIFramework
     /// Interface IGrooveToolUIInstance
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("FDBDD360-71E2-11D3-A4D9-00C04F68ACCA")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IGrooveToolUIInstance
     {
