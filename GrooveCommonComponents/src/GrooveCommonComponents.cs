@@ -124,7 +124,7 @@ namespace GrooveCommonComponents
                         // Delegate.Equals compares targets and methods, not references, so an
                         // equal delegate built anew still matches. Helpers created for other
                         // events of this interface have this field null and are skipped.
-                        if ((null != EventSinkHelper.m_OnMultipleContactsAddedDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnMultipleContactsAddedDelegate.Equals(value))))
+                        if ((null != EventSinkHelper.m_OnMultipleContactsAddedDelegate) && EventSinkHelper.m_OnMultipleContactsAddedDelegate.Equals(value))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the list no longer holds it, yet the connection point still calls
@@ -213,7 +213,7 @@ namespace GrooveCommonComponents
                     for (iCount = 0; iCount < iSize; iCount++)
                     {
                         EventSinkHelper = ((DGrooveContactStoreContactListEngineSink_SinkHelper)(m_aEventSinkHelpers[iCount]));
-                        if ((null != EventSinkHelper.m_OnMultipleContactsDeletedDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnMultipleContactsDeletedDelegate.Equals(value))))
+                        if ((null != EventSinkHelper.m_OnMultipleContactsDeletedDelegate) && EventSinkHelper.m_OnMultipleContactsDeletedDelegate.Equals(value))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the connection point still references a helper the list no longer
@@ -294,7 +294,7 @@ namespace GrooveCommonComponents
                     for (iCount = 0; iCount < iSize; iCount++)
                     {
                         EventSinkHelper = ((DGrooveContactStoreContactListEngineSink_SinkHelper)(m_aEventSinkHelpers[iCount]));
-                        if ((null != EventSinkHelper.m_OnContactChangedDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnContactChangedDelegate.Equals(value))))
+                        if ((null != EventSinkHelper.m_OnContactChangedDelegate) && EventSinkHelper.m_OnContactChangedDelegate.Equals(value))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the connection point still references a helper the list no longer
@@ -546,7 +546,7 @@ namespace GrooveCommonComponents
                         EventSinkHelper = ((DGrooveComboBoxSink_SinkHelper)(m_aEventSinkHelpers[iCount]));
                         // Helpers added for other combo box events have this field null, so they
                         // never match here.
-                        if ((null != EventSinkHelper.m_OnSelectionChangeDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnSelectionChangeDelegate.Equals(value))))
+                        if ((null != EventSinkHelper.m_OnSelectionChangeDelegate) && EventSinkHelper.m_OnSelectionChangeDelegate.Equals(value))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the two go out of step.
@@ -624,7 +624,7 @@ namespace GrooveCommonComponents
                     for (iCount = 0; iCount < iSize; iCount++)
                     {
                         EventSinkHelper = ((DGrooveComboBoxSink_SinkHelper)(m_aEventSinkHelpers[iCount]));
-                        if ((null != EventSinkHelper.m_OnDropDownDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnDropDownDelegate.Equals(value))))
+                        if ((null != EventSinkHelper.m_OnDropDownDelegate) && EventSinkHelper.m_OnDropDownDelegate.Equals(value))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the two go out of step.
@@ -701,7 +701,7 @@ namespace GrooveCommonComponents
                     for (iCount = 0; iCount < iSize; iCount++)
                     {
                         EventSinkHelper = ((DGrooveComboBoxSink_SinkHelper)(m_aEventSinkHelpers[iCount]));
-                        if ((null != EventSinkHelper.m_OnComboBoxCloseUpDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnComboBoxCloseUpDelegate.Equals(value))))
+                        if ((null != EventSinkHelper.m_OnComboBoxCloseUpDelegate) && EventSinkHelper.m_OnComboBoxCloseUpDelegate.Equals(value))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the two go out of step.
@@ -778,7 +778,7 @@ namespace GrooveCommonComponents
                     for (iCount = 0; iCount < iSize; iCount++)
                     {
                         EventSinkHelper = ((DGrooveComboBoxSink_SinkHelper)(m_aEventSinkHelpers[iCount]));
-                        if ((null != EventSinkHelper.m_OnComboBoxEditChangeDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnComboBoxEditChangeDelegate.Equals(value))))
+                        if ((null != EventSinkHelper.m_OnComboBoxEditChangeDelegate) && EventSinkHelper.m_OnComboBoxEditChangeDelegate.Equals(value))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the two go out of step.
@@ -855,7 +855,7 @@ namespace GrooveCommonComponents
                     for (iCount = 0; iCount < iSize; iCount++)
                     {
                         EventSinkHelper = ((DGrooveComboBoxSink_SinkHelper)(m_aEventSinkHelpers[iCount]));
-                        if ((null != EventSinkHelper.m_OnComboBoxSetFocusDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnComboBoxSetFocusDelegate.Equals(value))))
+                        if ((null != EventSinkHelper.m_OnComboBoxSetFocusDelegate) && EventSinkHelper.m_OnComboBoxSetFocusDelegate.Equals(value))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the two go out of step.
@@ -932,7 +932,7 @@ namespace GrooveCommonComponents
                     for (iCount = 0; iCount < iSize; iCount++)
                     {
                         EventSinkHelper = ((DGrooveComboBoxSink_SinkHelper)(m_aEventSinkHelpers[iCount]));
-                        if ((null != EventSinkHelper.m_OnComboBoxKillFocusDelegate) && (System.Convert.ToBoolean(EventSinkHelper.m_OnComboBoxKillFocusDelegate.Equals(value))))
+                        if ((null != EventSinkHelper.m_OnComboBoxKillFocusDelegate) && EventSinkHelper.m_OnComboBoxKillFocusDelegate.Equals(value))
                         {
                             // The helper leaves the list before Unadvise, so if Unadvise throws,
                             // the two go out of step.
