@@ -5,8 +5,8 @@ namespace GrooveCommonComponents {
     /// source type library exactly.
     /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.TypeLibType(4096)]
-    [System.Runtime.InteropServices.InterfaceType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("8ECB4C67-F7D7-11D4-B8E9-0050DACD1F75")]
     public interface DGrooveContactStoreContactListEngineSink {
         
@@ -30,12 +30,12 @@ namespace GrooveCommonComponents {
     }
     
     /// <summary>
-    /// TypeLibType 4096 marks the interface as dispatchable; the Guid identifies the source
+    /// FDispatchable marks the interface as dispatchable; the Guid identifies the source
     /// interface that connection points advise against, so it must not change.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(4096)]
-    [System.Runtime.InteropServices.InterfaceType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("C95BE182-3D8E-11D5-B8EF-0050DACD1F75")]
     public interface DGrooveContactStoreContactListUnreadMarkListener {
         
@@ -48,8 +48,8 @@ namespace GrooveCommonComponents {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(4096)]
-    [System.Runtime.InteropServices.InterfaceType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("0A9A1271-88BE-11D3-80A1-005004D38CA2")]
     public interface DGrooveEditSink {
         
@@ -71,8 +71,8 @@ namespace GrooveCommonComponents {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(4096)]
-    [System.Runtime.InteropServices.InterfaceType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Reflection.DefaultMember("OnHeaderBeginDrag")]
     [System.Runtime.InteropServices.Guid("14442573-2292-11D4-818D-0050DA5F0829")]
     public interface DGrooveHeaderSink {
@@ -116,8 +116,8 @@ namespace GrooveCommonComponents {
     }
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(4096)]
-    [System.Runtime.InteropServices.InterfaceType(2)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("44F0AAB2-B49C-4391-86F7-F192B08EAD3B")]
     public interface DGrooveListViewSink {
         

@@ -11,7 +11,7 @@ namespace GrooveCommonComponents
     /// library.
     /// </summary>
     [ComConversionLoss]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("925805B7-9F60-47E5-8039-3890818094F2")]
     [ComImport]

@@ -10,7 +10,7 @@ namespace GrooveCommonComponents
     /// Events from both sink interfaces in ComSourceInterfaces are exposed as .NET events; the
     /// string list is null-separated and ends with a double null.
     /// </summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("GrooveCommonComponents.DGrooveListBoxSink\0GrooveCommonComponents.IGrooveListBoxSink\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("E88A6D84-C48E-11D3-816B-0050DA5F0829")]

@@ -10,7 +10,7 @@ namespace GrooveCommonComponents {
     /// runtime call, so changing a signature, DispId or marshalling attribute changes the call the
     /// component receives.
     /// </summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("C78CB347-09AF-11D4-BDE4-0050DACD2017")]
     [ClassInterface(((short)(0)))]
     [ComImport()]

@@ -10,7 +10,7 @@ namespace GrooveCommonComponents {
     /// </summary>
     [Guid("C78CB342-09AF-11D4-BDE4-0050DACD2017")]
     [ClassInterface(((short)(0)))]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
     public class GrooveMultiCellLayoutControlInfoClass : GrooveMultiCellLayoutControlInfo, IGrooveMultiCellLayoutControlCell, IGrooveMultiCellLayoutControlSize {
         

@@ -8,7 +8,7 @@ namespace GrooveCommonComponents {
     /// Event component with Advise, Unadvise and FireEvent. Sinks are registered per interface ID,
     /// which is given as a string.
     /// </summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("CCBA8899-FEDD-4B5D-BDF5-B53CAE0999D5")]
     [ClassInterface(((short)(0)))]
     [ComImport()]

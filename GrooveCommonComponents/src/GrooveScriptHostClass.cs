@@ -8,7 +8,7 @@ namespace GrooveCommonComponents {
     /// Script host class. ComSourceInterfaces exposes DGrooveScriptHostEvents as .NET events
     /// through DGrooveScriptHostEvents_Event. The double NUL terminates the source interface list.
     /// </summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("BBB9ABD1-862C-11D3-80A1-005004D38CA2")]
     [ComSourceInterfaces("GrooveCommonComponents.DGrooveScriptHostEvents\0\0")]
     [ClassInterface(((short)(0)))]

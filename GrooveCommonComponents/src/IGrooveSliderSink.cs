@@ -5,7 +5,7 @@ namespace GrooveCommonComponents {
 	/// <summary>
 	///<para>Automatically generated from IGrooveSliderSink</para>
 	/// </summary>
-	[ComImport, Guid("4F274F7F-AE9E-4730-9E5A-4A2E1BDA18FD"), TypeLibType(256), InterfaceType(1)]
+	[ComImport, Guid("4F274F7F-AE9E-4730-9E5A-4A2E1BDA18FD"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IGrooveSliderSink {
 		
 		/// <summary>

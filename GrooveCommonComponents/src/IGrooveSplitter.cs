@@ -89,7 +89,7 @@ namespace GrooveCommonComponents {
 	/// match the native layout exactly.
 	/// </summary>
 	[ComImport, Guid("3DE48113-FA01-11D3-BDE3-0050DACD2017"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-	[TypeLibType(256)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface IGrooveSplitterSink
 	{
 		/// <summary>

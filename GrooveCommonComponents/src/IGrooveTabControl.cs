@@ -6,7 +6,7 @@ namespace GrooveCommonComponents {
 	/// <summary>
 	/// IUnknown-only, so the DispId on TabID has no effect on vtable calls.
 	/// </summary>
-	[ComImport, Guid("7231BD5A-6F08-4161-8542-EB1C1A834018"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(256)]
+	[ComImport, Guid("7231BD5A-6F08-4161-8542-EB1C1A834018"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface IGrooveTabControlDataObject
 	{
 		[DispId(0x60010000)]
@@ -21,7 +21,7 @@ namespace GrooveCommonComponents {
 	/// Vtable order of these five methods must match the native sink; reordering them breaks
 	/// dispatch.
 	/// </summary>
-	[ComImport, Guid("6EF5C0F7-2354-4B3E-A46B-DEED8A55864B"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(256)]
+	[ComImport, Guid("6EF5C0F7-2354-4B3E-A46B-DEED8A55864B"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface IGrooveTabControlSink
 	{
 		void OnSelectionChanged([In] [MarshalAs(UnmanagedType.BStr)] string i_ID, [In] [ComAliasName("GrooveCommonComponents.GrooveTabControlKeyStates")] GrooveTabControlKeyStates i_KeyState);

@@ -17,7 +17,7 @@ namespace GrooveCommonComponents {
 	}
 
 	[ComImport, Guid("10220BE2-0181-11D3-A5F3-00105A0D058F"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-	[TypeLibType(256)]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface IGrooveTimerEvents
 	{
 		/// <summary>

@@ -98,7 +98,7 @@ namespace GrooveUIFramework
     /// strictly by vtable slot, so the declaration order of the three methods must match the native
     /// order.
     /// </summary>
-    [Guid("DF7C5165-2473-44DA-89A0-70C13B3B356F"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(0x100)]
+    [Guid("DF7C5165-2473-44DA-89A0-70C13B3B356F"), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface IGrooveUICommandContainerListener
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -114,7 +114,7 @@ namespace GrooveUIFramework
     /// IGrooveUICommandContainer2 source added first. This lets one listener serve several
     /// containers.
     /// </summary>
-    [Guid("C6800A84-873D-41B5-A3D9-6836FDB91E7D"), ComImport, TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [Guid("C6800A84-873D-41B5-A3D9-6836FDB91E7D"), ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGrooveUICommandContainerListener2
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -129,7 +129,7 @@ namespace GrooveUIFramework
     /// Vtable-only callback interface for a single command. It has no container callback, unlike
     /// the container listeners.
     /// </summary>
-    [Guid("DB821822-5C76-4215-A5B4-408D29F9C552"), ComImport, TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [Guid("DB821822-5C76-4215-A5B4-408D29F9C552"), ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGrooveUICommandListener
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -210,7 +210,7 @@ namespace GrooveUIFramework
     /// Vtable-only notification after a navigation. It carries the display names that were given to
     /// SetCurrentURL.
     /// </summary>
-    [ComImport, Guid("1D574170-7518-11D2-946B-0080C7DE32C6"), TypeLibType(0x100), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    [ComImport, Guid("1D574170-7518-11D2-946B-0080C7DE32C6"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGrooveURLNavigationListener
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

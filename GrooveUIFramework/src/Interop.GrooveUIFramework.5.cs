@@ -140,13 +140,13 @@ namespace GrooveUIFramework {
     }
     
     /// <summary>
-    /// Flags 256 mark this interface as OLE-automation compatible. InterfaceType(1) makes it
+    /// FOleAutomation marks this interface as OLE-automation compatible. InterfaceIsIUnknown makes it
     /// IUnknown-based, so it has no DispIds and is bound only by vtable order.
     /// </summary>
-    [TypeLibType(256)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [Guid("7580EF87-D98C-11D3-80E2-00500487878E")]
     [ComImport()]
-    [InterfaceType(1)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGrooveWindowListener {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -170,10 +170,10 @@ namespace GrooveUIFramework {
     /// This is a separate interface with its own GUID, not a derivative of IGrooveWindowListener.
     /// It adds the activation and move notices, and it adds i_CanCancel to the closing notice.
     /// </summary>
-    [TypeLibType(256)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [Guid("1D719105-9BE3-11D5-9067-0050DACD1F80")]
     [ComImport()]
-    [InterfaceType(1)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IGrooveWindowListener2 {
         
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -335,7 +335,7 @@ namespace GrooveUIFramework {
     /// </summary>
     [ComConversionLoss()]
     [Guid("B0F26CD1-5084-4911-B8C2-503502560653")]
-    [InterfaceType(1)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [ComImport()]
     public interface IGrooveWindowManager2 {
         
@@ -359,8 +359,8 @@ namespace GrooveUIFramework {
 
     }
 
-    [TypeLibType(256)]
-    [InterfaceType(1)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     [Guid("E05BBC3E-91F7-491A-98C0-E94044148A78")]
     [ComImport()]
     public interface IGrooveWindowManagerListener {
