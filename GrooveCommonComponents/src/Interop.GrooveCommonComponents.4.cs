@@ -51,8 +51,8 @@ internal sealed partial class DGrooveUICommandContainerListener_EventProvider : 
       DGrooveUICommandContainerListener_SinkHelper listener_SinkHelper = new DGrooveUICommandContainerListener_SinkHelper();
       int pdwCookie = 0;
       // Advise runs before the cookie and delegate are stored. If Advise throws, the helper is
-      // never listed and nothing is left to unadvise. A callback arriving before line 37 finds a
-      // null delegate, and the helper ignores it.
+      // never listed and nothing is left to unadvise. A callback arriving before the delegate is
+      // stored finds it null, and the helper ignores it.
       this.m_ConnectionPoint.Advise(listener_SinkHelper, out pdwCookie);
       listener_SinkHelper.m_dwCookie = pdwCookie;
       listener_SinkHelper.m_OnCommandDelegate = dEvent;
