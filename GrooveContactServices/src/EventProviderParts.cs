@@ -1,5 +1,4 @@
-// The providers' event members, forwarding to their add_/remove_ methods, and Dispose's Finalize.
-using System.Runtime.InteropServices;
+// The provider's event members, forwarding to its add_/remove_ methods.
 
 namespace GrooveContactServices
 {
