@@ -3,7 +3,6 @@
 namespace GrooveCommonComponents
 {
     using System;
-    using System.Reflection;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
     using System.Collections;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 using System.Security;
-using System.Reflection;
 using System.Collections;
 using System.Runtime.CompilerServices;
 using System.Threading;
