@@ -153,24 +153,7 @@ namespace GrooveCommonComponents
         
         public void Dispose()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((this.m_ConnectionPoint != null))
-                {
-                    foreach (DGrooveArtifactCommandSink_SinkHelper tempSinkHelper in this.m_aEventSinkHelpers)
-                    {
-                        this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                    }
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                    this.m_ConnectionPoint = null;
-                    this.m_aEventSinkHelpers = null;
-                }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            lock (this) EventProviderCleanup.Release(ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((DGrooveArtifactCommandSink_SinkHelper)helper).m_dwCookie);
             System.GC.SuppressFinalize(this);
         }
     }

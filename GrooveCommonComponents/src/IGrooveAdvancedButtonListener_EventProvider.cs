@@ -361,26 +361,7 @@ namespace GrooveCommonComponents
         
         public void Dispose()
         {
-            System.Threading.Monitor.Enter(this);
-            try
-            {
-                if ((this.m_ConnectionPoint != null))
-                {
-                    System.Int32 tempCount = this.m_aEventSinkHelpers.Count;
-                    for (System.Int32 tempIndex = 0; (tempIndex < tempCount); tempIndex = (tempIndex + 1))
-                    {
-                        IGrooveAdvancedButtonListener_SinkHelper tempSinkHelper = ((IGrooveAdvancedButtonListener_SinkHelper)(this.m_aEventSinkHelpers[tempIndex]));
-                        this.m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
-                    }
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
-                    this.m_ConnectionPoint = null;
-                    this.m_aEventSinkHelpers = null;
-                }
-            }
-            finally
-            {
-                System.Threading.Monitor.Exit(this);
-            }
+            lock (this) EventProviderCleanup.Release(ref this.m_ConnectionPoint, ref this.m_aEventSinkHelpers, helper => ((IGrooveAdvancedButtonListener_SinkHelper)helper).m_dwCookie);
             System.GC.SuppressFinalize(this);
         }
     }
